@@ -1,0 +1,925 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace ObvoVik
+{
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// Returns the Capacity in bytes, as a string, of the module tagged "Physical Memory 6".
+        /// Method numbers are one-based while WMI tags start at 0. The result is null when no
+        /// module has that tag or when the query or property read throws.
+        /// </summary>
+        public static string MemoryMB7()
+        {
+            try
+            {
+                // A default scope queries the local machine in the root\cimv2 namespace.
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 6'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                // Only the first match is used. Tags are expected to be unique, so at most one row
+                // matters.
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Capacity"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Same as MemoryMB7, but for the module tagged "Physical Memory 7".
+        /// </summary>
+        public static string MemoryMB8()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 7'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Capacity"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Returns the Speed of the module tagged "Physical Memory 0" as a string. It returns null
+        /// for an absent slot, a missing Speed value or a failed query.
+        /// </summary>
+        public static string MemorySpeed1()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 0'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Speed"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Speed of the module tagged "Physical Memory 1". The null rules are the same as in
+        /// MemorySpeed1.
+        /// </summary>
+        public static string MemorySpeed2()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 1'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Speed"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Speed of the module tagged "Physical Memory 2".
+        /// </summary>
+        public static string MemorySpeed3()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 2'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Speed"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Speed of the module tagged "Physical Memory 3".
+        /// </summary>
+        public static string MemorySpeed4()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 3'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Speed"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Speed of the module tagged "Physical Memory 4".
+        /// </summary>
+        public static string MemorySpeed5()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 4'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Speed"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Speed of the module tagged "Physical Memory 5".
+        /// </summary>
+        public static string MemorySpeed6()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 5'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Speed"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Speed of the module tagged "Physical Memory 6".
+        /// </summary>
+        public static string MemorySpeed7()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 6'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Speed"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Speed of the module tagged "Physical Memory 7".
+        /// </summary>
+        public static string MemorySpeed8()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 7'");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Speed"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Returns NumberOfLogicalProcessors of the first Win32_Processor row only. On a machine
+        /// with several processor packages, the others are not counted. It returns null on failure
+        /// or when there are no rows.
+        /// </summary>
+        public static string Threads()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_Processor");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["NumberOfLogicalProcessors"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        /// <summary>
+        /// Returns the Name of the first Win32_Processor row, or null on failure or when there are
+        /// no rows.
+        /// </summary>
+        public static string CPUName()
+        {
+            try
+            {
+                System.Management.ManagementScope oMs = new System.Management.ManagementScope();
+                System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
+                ("select * from Win32_Processor");
+                //Execute the query
+                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+
+                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                foreach (System.Management.ManagementObject oReturn in oReturnCollection)
+                {
+                    return oReturn["Name"].ToString();
+                }
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+            return null;
+        }
+        
+        /// <summary>
+        /// Reads CurrentClockSpeed of the processor whose DeviceID is 'CPU1'. It returns 0 whenever
+        /// the read or the unboxing cast to uint fails, so 0 means "unknown" and not a real speed.
+        /// </summary>
+        public static UInt32 GetProcessorSpeed()
+        {
+            System.Management.ManagementObject mo = new System.Management.ManagementObject("Win32_Processor.DeviceID='CPU1'");
+            uint speed = 0;
+            try
+            {
+                speed = (uint)(mo["CurrentClockSpeed"]);
+            }
+            catch
+            {
+            }
+            // The ManagementObject is released whether or not the read succeeded, because the
+            // catch swallows every exception.
+            mo.Dispose();
+            return (speed);
+        }
+
+        //Screenshot
+        private void screenshotToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                //Save Image
+                var form = this;
+                // The bitmap spans the whole window, including its border and title bar, because
+                // Width and Height are the outer size of the form.
+                var bmp = new System.Drawing.Bitmap(form.Width, form.Height);
+                // The form is drawn before the dialog opens, so the dialog itself never shows in
+                // the image.
+                form.DrawToBitmap(bmp, System.Drawing.Rectangle.FromLTRB(0, 0, form.Width, form.Height));
+                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+                // The filter text is a label, then "|", then the pattern the dialog applies.
+                saveFileDialog1.Filter = "PNG (*.png*) |*.png";
+                saveFileDialog1.ShowDialog();
+                // If the dialog is cancelled, FileName is empty and Save throws. The empty catch
+                // swallows that, so no file is written and no message is shown.
+                bmp.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            catch { }
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            // The "all" option starts checked before the core list is built.
+            OpAll.Checked = true;
+            int core;
+            // ProcessorCount is the number of logical processors, which sets how many entries the
+            // core list gets.
+            core = System.Environment.ProcessorCount;
+            CoreSelect.Text = Convert.ToString(core);
+            toolStripComboBox1.Text = Convert.ToString(core);
+            // CoreSelect.Text is used as the countdown value, and the list gets core, core-1, ...,
+            // 1. With 4 cores the items are 4, 3, 2, 1, and CoreSelect is left at "0".
+            for (int i = 0; i < core;)
+            {
+                int current;
+                current = Convert.ToInt32(CoreSelect.Text);
+                int next;
+                next = current - 1;
+                CoreSelect.Text = Convert.ToString(next);
+                toolStripComboBox1.Items.Add(current);
+                i++;
+            }
+            // On a single-core machine the choice is fixed at 1 and the box is locked.
+            if (core < 2)
+            {
+                toolStripComboBox1.Text = Convert.ToString(1);
+                toolStripComboBox1.Enabled = false;
+            }
+            double scoreValue = Convert.ToDouble(Score.Text);
+            if (scoreValue < 1)
+            {
+                screenshotToolStripMenuItem.Enabled = false;
+            }
+            // WMI reports Capacity in bytes, so two divisions by 1024 give MB: 4294967296 / 1024 /
+            // 1024 = 4096. A null result from an empty slot converts to 0 rather than throwing, so
+            // the slot shows "0".
+            double sec = Convert.ToDouble(ObvoVik.MainForm.MemoryMB1());
+            double MBytes = sec / 1024 / 1024;
+            memslot1.Text = Convert.ToString(MBytes);
+            double sec2 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB2());
+            double MBytes2 = sec2 / 1024 / 1024;
+            memslot2.Text = Convert.ToString(MBytes2);
+            double sec3 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB3());
+            double MBytes3 = sec3 / 1024 / 1024;
+            memslot3.Text = Convert.ToString(MBytes3);
+            double sec4 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB4());
+            double MBytes4 = sec4 / 1024 / 1024;
+            memslot4.Text = Convert.ToString(MBytes4);
+            double sec5 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB5());
+            double MBytes5 = sec5 / 1024 / 1024;
+            memslot5.Text = Convert.ToString(MBytes5);
+            double sec6 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB6());
+            double MBytes6 = sec6 / 1024 / 1024;
+            memslot6.Text = Convert.ToString(MBytes6);
+            double sec7 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB7());
+            double MBytes7 = sec7 / 1024 / 1024;
+            memslot7.Text = Convert.ToString(MBytes7);
+            double sec8 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB8());
+            double MBytes8 = sec8 / 1024 / 1024;
+            memslot8.Text = Convert.ToString(MBytes8);
+            // An empty slot text is replaced with "0" so the size comparisons below always see a
+            // number.
+            if (!(memslot1.Text != ""))
+            {
+                memslot1.Text = "0";
+            }
+            if (!(memslot2.Text != ""))
+            {
+                memslot2.Text = "0";
+            }
+            if (!(memslot3.Text != ""))
+            {
+                memslot3.Text = "0";
+            }
+            if (!(memslot4.Text != ""))
+            {
+                memslot4.Text = "0";
+            }
+            if (!(memslot5.Text != ""))
+            {
+                memslot5.Text = "0";
+            }
+            if (!(memslot6.Text != ""))
+            {
+                memslot6.Text = "0";
+            }
+            if (!(memslot7.Text != ""))
+            {
+                memslot7.Text = "0";
+            }
+            if (!(memslot8.Text != ""))
+            {
+                memslot8.Text = "0";
+            }
+            // Only exact text matches count here. A slot reading 16384 or any size other than 256,
+            // 512, 1024, 2048, 4096 or 8192 adds to no bucket.
+            if (memslot1.Text == "256")
+            {
+                // The counter label must already hold a number before the first increment, because
+                // its current text is parsed and raised by one per matching slot.
+                double M256 = Convert.ToDouble(mem256.Text);
+                double M2561 = M256 + 1;
+                mem256.Text = Convert.ToString(M2561);
+            }
+            if (memslot2.Text == "256")
+            {
+                double M256 = Convert.ToDouble(mem256.Text);
+                double M2561 = M256 + 1;
+                mem256.Text = Convert.ToString(M2561);
+            }
+            if (memslot3.Text == "256")
+            {
+                double M256 = Convert.ToDouble(mem256.Text);
+                double M2561 = M256 + 1;
+                mem256.Text = Convert.ToString(M2561);
+            }
+            if (memslot4.Text == "256")
+            {
+                double M256 = Convert.ToDouble(mem256.Text);
+                double M2561 = M256 + 1;
+                mem256.Text = Convert.ToString(M2561);
+            }
+            if (memslot5.Text == "256")
+            {
+                double M256 = Convert.ToDouble(mem256.Text);
+                double M2561 = M256 + 1;
+                mem256.Text = Convert.ToString(M2561);
+            }
+            if (memslot6.Text == "256")
+            {
+                double M256 = Convert.ToDouble(mem256.Text);
+                double M2561 = M256 + 1;
+                mem256.Text = Convert.ToString(M2561);
+            }
+            if (memslot7.Text == "256")
+            {
+                double M256 = Convert.ToDouble(mem256.Text);
+                double M2561 = M256 + 1;
+                mem256.Text = Convert.ToString(M2561);
+            }
+            if (memslot8.Text == "256")
+            {
+                double M256 = Convert.ToDouble(mem256.Text);
+                double M2561 = M256 + 1;
+                mem256.Text = Convert.ToString(M2561);
+            }
+
+            if (memslot1.Text == "512")
+            {
+                double M512 = Convert.ToDouble(mem512.Text);
+                double M5121 = M512 + 1;
+                mem512.Text = Convert.ToString(M5121);
+            }
+            if (memslot2.Text == "512")
+            {
+                double M512 = Convert.ToDouble(mem512.Text);
+                double M5121 = M512 + 1;
+                mem512.Text = Convert.ToString(M5121);
+            }
+            if (memslot3.Text == "512")
+            {
+                double M512 = Convert.ToDouble(mem512.Text);
+                double M5121 = M512 + 1;
+                mem512.Text = Convert.ToString(M5121);
+            }
+            if (memslot4.Text == "512")
+            {
+                double M512 = Convert.ToDouble(mem512.Text);
+                double M5121 = M512 + 1;
+                mem512.Text = Convert.ToString(M5121);
+            }
+            if (memslot5.Text == "512")
+            {
+                double M512 = Convert.ToDouble(mem512.Text);
+                double M5121 = M512 + 1;
+                mem512.Text = Convert.ToString(M5121);
+            }
+            if (memslot6.Text == "512")
+            {
+                double M512 = Convert.ToDouble(mem512.Text);
+                double M5121 = M512 + 1;
+                mem512.Text = Convert.ToString(M5121);
+            }
+            if (memslot7.Text == "512")
+            {
+                double M512 = Convert.ToDouble(mem512.Text);
+                double M5121 = M512 + 1;
+                mem512.Text = Convert.ToString(M5121);
+            }
+            if (memslot8.Text == "512")
+            {
+                double M512 = Convert.ToDouble(mem512.Text);
+                double M5121 = M512 + 1;
+                mem512.Text = Convert.ToString(M5121);
+            }
+
+
+            if (memslot1.Text == "1024")
+            {
+                double m1024 = Convert.ToDouble(mem1024.Text);
+                double m10241 = m1024 + 1;
+                mem1024.Text = Convert.ToString(m10241);
+            }
+            if (memslot2.Text == "1024")
+            {
+                double m1024 = Convert.ToDouble(mem1024.Text);
+                double m10241 = m1024 + 1;
+                mem1024.Text = Convert.ToString(m10241);
+            }
+            if (memslot3.Text == "1024")
+            {
+                double m1024 = Convert.ToDouble(mem1024.Text);
+                double m10241 = m1024 + 1;
+                mem1024.Text = Convert.ToString(m10241);
+            }
+            if (memslot4.Text == "1024")
+            {
+                double m1024 = Convert.ToDouble(mem1024.Text);
+                double m10241 = m1024 + 1;
+                mem1024.Text = Convert.ToString(m10241);
+            }
+            if (memslot5.Text == "1024")
+            {
+                double m1024 = Convert.ToDouble(mem1024.Text);
+                double m10241 = m1024 + 1;
+                mem1024.Text = Convert.ToString(m10241);
+            }
+            if (memslot6.Text == "1024")
+            {
+                double m1024 = Convert.ToDouble(mem1024.Text);
+                double m10241 = m1024 + 1;
+                mem1024.Text = Convert.ToString(m10241);
+            }
+            if (memslot7.Text == "1024")
+            {
+                double m1024 = Convert.ToDouble(mem1024.Text);
+                double m10241 = m1024 + 1;
+                mem1024.Text = Convert.ToString(m10241);
+            }
+            if (memslot8.Text == "1024")
+            {
+                double m1024 = Convert.ToDouble(mem1024.Text);
+                double m10241 = m1024 + 1;
+                mem1024.Text = Convert.ToString(m10241);
+            }
+
+            if (memslot1.Text == "2048")
+            {
+                double m2048 = Convert.ToDouble(mem2048.Text);
+                double m20481 = m2048 + 1;
+                mem2048.Text = Convert.ToString(m20481);
+            }
+            if (memslot2.Text == "2048")
+            {
+                double m2048 = Convert.ToDouble(mem2048.Text);
+                double m20481 = m2048 + 1;
+                mem2048.Text = Convert.ToString(m20481);
+            }
+            if (memslot3.Text == "2048")
+            {
+                double m2048 = Convert.ToDouble(mem2048.Text);
+                double m20481 = m2048 + 1;
+                mem2048.Text = Convert.ToString(m20481);
+            }
+            if (memslot4.Text == "2048")
+            {
+                double m2048 = Convert.ToDouble(mem2048.Text);
+                double m20481 = m2048 + 1;
+                mem2048.Text = Convert.ToString(m20481);
+            }
+            if (memslot5.Text == "2048")
+            {
+                double m2048 = Convert.ToDouble(mem2048.Text);
+                double m20481 = m2048 + 1;
+                mem2048.Text = Convert.ToString(m20481);
+            }
+            if (memslot6.Text == "2048")
+            {
+                double m2048 = Convert.ToDouble(mem2048.Text);
+                double m20481 = m2048 + 1;
+                mem2048.Text = Convert.ToString(m20481);
+            }
+            if (memslot7.Text == "2048")
+            {
+                double m2048 = Convert.ToDouble(mem2048.Text);
+                double m20481 = m2048 + 1;
+                mem2048.Text = Convert.ToString(m20481);
+            }
+            if (memslot8.Text == "2048")
+            {
+                double m2048 = Convert.ToDouble(mem2048.Text);
+                double m20481 = m2048 + 1;
+                mem2048.Text = Convert.ToString(m20481);
+            }
+
+            if (memslot1.Text == "4096")
+            {
+                double m4096 = Convert.ToDouble(mem4096.Text);
+                double m40961 = m4096 + 1;
+                mem4096.Text = Convert.ToString(m40961);
+            }
+            if (memslot2.Text == "4096")
+            {
+                double m4096 = Convert.ToDouble(mem4096.Text);
+                double m40961 = m4096 + 1;
+                mem4096.Text = Convert.ToString(m40961);
+            }
+            if (memslot3.Text == "4096")
+            {
+                double m4096 = Convert.ToDouble(mem4096.Text);
+                double m40961 = m4096 + 1;
+                mem4096.Text = Convert.ToString(m40961);
+            }
+            if (memslot4.Text == "4096")
+            {
+                double m4096 = Convert.ToDouble(mem4096.Text);
+                double m40961 = m4096 + 1;
+                mem4096.Text = Convert.ToString(m40961);
+            }
+            if (memslot5.Text == "4096")
+            {
+                double m4096 = Convert.ToDouble(mem4096.Text);
+                double m40961 = m4096 + 1;
+                mem4096.Text = Convert.ToString(m40961);
+            }
+            if (memslot6.Text == "4096")
+            {
+                double m4096 = Convert.ToDouble(mem4096.Text);
+                double m40961 = m4096 + 1;
+                mem4096.Text = Convert.ToString(m40961);
+            }
+            if (memslot7.Text == "4096")
+            {
+                double m4096 = Convert.ToDouble(mem4096.Text);
+                double m40961 = m4096 + 1;
+                mem4096.Text = Convert.ToString(m40961);
+            }
+            if (memslot8.Text == "4096")
+            {
+                double m4096 = Convert.ToDouble(mem4096.Text);
+                double m40961 = m4096 + 1;
+                mem4096.Text = Convert.ToString(m40961);
+            }
+
+            if (memslot1.Text == "8192")
+            {
+                double m8192 = Convert.ToDouble(mem8192.Text);
+                double m81921 = m8192 + 1;
+                mem8192.Text = Convert.ToString(m81921);
+            }
+            if (memslot2.Text == "8192")
+            {
+                double m8192 = Convert.ToDouble(mem8192.Text);
+                double m81921 = m8192 + 1;
+                mem8192.Text = Convert.ToString(m81921);
+            }
+            if (memslot3.Text == "8192")
+            {
+                double m8192 = Convert.ToDouble(mem8192.Text);
+                double m81921 = m8192 + 1;
+                mem8192.Text = Convert.ToString(m81921);
+            }
+            if (memslot4.Text == "8192")
+            {
+                double m8192 = Convert.ToDouble(mem8192.Text);
+                double m81921 = m8192 + 1;
+                mem8192.Text = Convert.ToString(m81921);
+            }
+            if (memslot5.Text == "8192")
+            {
+                double m8192 = Convert.ToDouble(mem8192.Text);
+                double m81921 = m8192 + 1;
+                mem8192.Text = Convert.ToString(m81921);
+            }
+            if (memslot6.Text == "8192")
+            {
+                double m8192 = Convert.ToDouble(mem8192.Text);
+                double m81921 = m8192 + 1;
+                mem8192.Text = Convert.ToString(m81921);
+            }
+            if (memslot7.Text == "8192")
+            {
+                double m8192 = Convert.ToDouble(mem8192.Text);
+                double m81921 = m8192 + 1;
+                mem8192.Text = Convert.ToString(m81921);
+            }
+            if (memslot8.Text == "8192")
+            {
+                double m8192 = Convert.ToDouble(mem8192.Text);
+                double m81921 = m8192 + 1;
+                mem8192.Text = Convert.ToString(m81921);
+            }
+
+            // An empty slot returns null. Setting a control's Text to null reads back as an empty
+            // string, which the checks below turn into "No".
+            memspeed1.Text = ObvoVik.MainForm.MemorySpeed1();
+            memspeed2.Text = ObvoVik.MainForm.MemorySpeed2();
+            memspeed3.Text = ObvoVik.MainForm.MemorySpeed3();
+            memspeed4.Text = ObvoVik.MainForm.MemorySpeed4();
+            memspeed5.Text = ObvoVik.MainForm.MemorySpeed5();
+            memspeed6.Text = ObvoVik.MainForm.MemorySpeed6();
+            memspeed7.Text = ObvoVik.MainForm.MemorySpeed7();
+            memspeed8.Text = ObvoVik.MainForm.MemorySpeed8();
+            // "No" marks a slot with no reported speed. The chain below uses it to skip that slot.
+            if (!(memspeed1.Text != ""))
+            {
+                memspeed1.Text = "No";
+            }
+            if (!(memspeed2.Text != ""))
+            {
+                memspeed2.Text = "No";
+            }
+            if (!(memspeed3.Text != ""))
+            {
+                memspeed3.Text = "No";
+            }
+            if (!(memspeed4.Text != ""))
+            {
+                memspeed4.Text = "No";
+            }
+            if (!(memspeed5.Text != ""))
+            {
+                memspeed5.Text = "No";
+            }
+            if (!(memspeed6.Text != ""))
+            {
+                memspeed6.Text = "No";
+            }
+            if (!(memspeed7.Text != ""))
+            {
+                memspeed7.Text = "No";
+            }
+            if (!(memspeed8.Text != ""))
+            {
+                memspeed8.Text = "No";
+            }
+            // Each bucket with a nonzero count adds to Memory.Text, smallest size first. For
+            // example, two 4096 MB modules give "2x 4096MB ". Memory.Text is appended to, not
+            // replaced, so whatever it holds beforehand stays in front.
+            double t256 = Convert.ToDouble(mem256.Text);
+            if (t256 > 0)
+            {
+                Memory.Text += mem256.Text + "x 256MB ";
+            }
+            double t512 = Convert.ToDouble(mem512.Text);
+            if (t512 > 0)
+            {
+                Memory.Text += mem512.Text + "x 512MB ";
+            }
+            double t1024 = Convert.ToDouble(mem1024.Text);
+            if (t1024 > 0)
+            {
+                Memory.Text += mem1024.Text + "x 1024MB ";
+            }
+            double t2048 = Convert.ToDouble(mem2048.Text);
+            if (t2048 > 0)
+            {
+                Memory.Text += mem2048.Text + "x 2048MB ";
+            }
+            double t4096 = Convert.ToDouble(mem4096.Text);
+            if (t4096 > 0)
+            {
+                Memory.Text += mem4096.Text + "x 4096MB ";
+            }
+            double t8192 = Convert.ToDouble(mem8192.Text);
+            if (t8192 > 0)
+            {
+                Memory.Text += mem8192.Text + "x 8192MB ";
+            }
+            // Only one speed is appended: the first slot, in order 1 to 8, whose speed is not
+            // "No". If every slot reads "No", the summary gets no "@" part.
+            if (!(memspeed1.Text != "No"))
+            {
+                if (!(memspeed2.Text != "No"))
+                {
+                    if (!(memspeed3.Text != "No"))
+                    {
+                        if (!(memspeed4.Text != "No"))
+                        {
+                            if (!(memspeed5.Text != "No"))
+                            {
+                                if (!(memspeed6.Text != "No"))
+                                {
+                                    if (!(memspeed7.Text != "No"))
+                                    {
+                                        if (!(memspeed8.Text != "No"))
+                                        {
+                                            ;
+                                        }
+                                        else
+                                        {
+                                            Memory.Text += "@ " + memspeed8.Text;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        Memory.Text += "@ " + memspeed7.Text;
+                                    }
+                                }
+                                else
+                                {
+                                    Memory.Text += "@ " + memspeed6.Text;
+                                }
+                            }
+                            else
+                            {
+                                Memory.Text += "@ " + memspeed5.Text;
+                            }
+                        }
+                        else
+                        {
+                            Memory.Text += "@ " + memspeed4.Text;
+                        }
+                    }
+                    else
+                    {
+                        Memory.Text += "@ " + memspeed3.Text;
+                    }
+                }
+                else
+                {
+                    Memory.Text += "@ " + memspeed2.Text;
+                }
+            }
+            else
+            {
+                Memory.Text += "@ " + memspeed1.Text;
+            }
+            // This reads the clock of logical processor 0 from the registry, opened read-only.
+            // Load depends on both the key and the "~MHz" value being present, because their
+            // results are used without a null check.
+            Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("HARDWARE\\DESCRIPTION\\System\\CentralProcessor\\0", false);
+            string mhz = rk.GetValue("~MHz").ToString();
+            // OS() and OSBIT() are joined with a single space.
+            OS_name.Text = Convert.ToString(ObvoVik.MainForm.OS() + " " + ObvoVik.MainForm.OSBIT());
+            CPU_name.Text = Convert.ToString(ObvoVik.MainForm.CPUName());
+            CORE_name.Text = Convert.ToString(ObvoVik.MainForm.Cores());
+            THREAD_name.Text = Convert.ToString(ObvoVik.MainForm.Threads());
+            // The MHz value is shown as read from the registry, with " Mhz" added.
+            SPEED_name.Text = Convert.ToString(mhz + " Mhz");
+        }
+
+        private static long momentanterFortschritt = 0;
+        private static long fortschrittEnde = 0;
+        private static long momentanterFortschritt1 = 0;
+        private static long fortschrittEnde1 = 0;
+
+        private static long momentanterFortschritt2 = 0;
+        private static long fortschrittEnde2 = 0;
+        private static long momentanterFortschritt3 = 0;
+        private static long fortschrittEnde3 = 0;
+
+        private static long momentanterFortschritt4 = 0;
+        private static long fortschrittEnde4 = 0;
+        private static long momentanterFortschritt5 = 0;
+        private static long fortschrittEnde5 = 0;
+
+        private static long momentanterFortschritt6 = 0;
+        private static long fortschrittEnde6 = 0;
+    }
+}
