@@ -138,12 +138,12 @@ namespace ObvoVik
           sTARTToolStripMenuItem.Enabled = false;
 
 
+          //Threadlabel settings
+          label14.Text = toolStripComboBox1.Text;
+
           //Starten des hauptThreads
           hauptThread = new Thread(MultiStart);
           hauptThread.Start();
-
-          //Threadlabel settings
-          label14.Text = toolStripComboBox1.Text;
         }
       }
     }
