@@ -313,10 +313,10 @@ namespace ObvoVik
 
         public static uint GetProcessorSpeed()
     {
-        // Binds straight to the instance whose DeviceID is 'CPU1'. Nothing is fetched until the
+        // Binds straight to the instance whose DeviceID is 'CPU0'. Nothing is fetched until the
         // property is read below.
         ManagementObject mo =
-            new ManagementObject("Win32_Processor.DeviceID='CPU1'");
+            new ManagementObject("Win32_Processor.DeviceID='CPU0'");
 
        
         // Stays 0 when the property read or the uint cast throws, so 0 means "unknown" to callers.

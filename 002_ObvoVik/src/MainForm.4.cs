@@ -318,12 +318,12 @@ namespace ObvoVik
         }
         
         /// <summary>
-        /// Reads CurrentClockSpeed of the processor whose DeviceID is 'CPU1'. It returns 0 whenever
+        /// Reads CurrentClockSpeed of the processor whose DeviceID is 'CPU0'. It returns 0 whenever
         /// the read or the unboxing cast to uint fails, so 0 means "unknown" and not a real speed.
         /// </summary>
         public static UInt32 GetProcessorSpeed()
         {
-            System.Management.ManagementObject mo = new System.Management.ManagementObject("Win32_Processor.DeviceID='CPU1'");
+            System.Management.ManagementObject mo = new System.Management.ManagementObject("Win32_Processor.DeviceID='CPU0'");
             uint speed = 0;
             try
             {

@@ -41,14 +41,15 @@ namespace ObvoVik.Tests
             Directory.CreateDirectory(Path.Combine(wmi, "etc"));
             Directory.CreateDirectory(Path.Combine(wmi, "proc"));
             File.WriteAllText(Path.Combine(wmi, "etc/os-release"), "NAME=\"Test\"\nPRETTY_NAME=\"Test OS 7 (test)\"\n");
-            // Two packages of two cores with two threads each.
+            // Two packages of two cores with two threads each, the first at 3000 MHz, the second at 2000.
             File.WriteAllText(Path.Combine(wmi, "proc/cpuinfo"), string.Concat(Enumerable.Range(0, 8).Select(i =>
-                "processor\t: " + i + "\nmodel name\t: Test CPU @ 3.00GHz\ncpu MHz\t\t: 3000.000\nphysical id\t: " + i / 4 + "\ncore id\t\t: " + i % 4 / 2 + "\n\n")));
+                "processor\t: " + i + "\nmodel name\t: Test CPU @ 3.00GHz\ncpu MHz\t\t: " + (3000 - i / 4 * 1000) + ".000\nphysical id\t: " + i / 4 + "\ncore id\t\t: " + i % 4 / 2 + "\n\n")));
             File.WriteAllText(Path.Combine(wmi, "proc/meminfo"), "MemTotal:        4194304 kB\nMemFree:         1048576 kB\n");
             Environment.SetEnvironmentVariable("WMI_STUB_ROOT", wmi);
             try
             {
                 Open();
+                Assert.Equal(3000u, MainForm.GetProcessorSpeed());
             }
             finally
             {
