@@ -943,6 +943,7 @@ namespace ObvoVik
             // The "~MHz" value is shown as stored, with " Mhz" added below. It is a separate
             // source from GetProcessorSpeed, which this handler does not call.
             string value = Key.GetValue("~MHz").ToString();
+            Key.Close();
             // The system information labels are filled last, after all memory work is done.
             OS_name.Text = Convert.ToString(OS() + " " + OSBIT());
             CPU_name.Text = Convert.ToString(CPUName());

@@ -895,6 +895,7 @@ namespace ObvoVik
             // results are used without a null check.
             Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("HARDWARE\\DESCRIPTION\\System\\CentralProcessor\\0", false);
             string mhz = rk.GetValue("~MHz").ToString();
+            rk.Close();
             // OS() and OSBIT() are joined with a single space.
             OS_name.Text = Convert.ToString(ObvoVik.MainForm.OS() + " " + ObvoVik.MainForm.OSBIT());
             CPU_name.Text = Convert.ToString(ObvoVik.MainForm.CPUName());
