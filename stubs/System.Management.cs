@@ -27,7 +27,7 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly ObjectQuery query;
 
@@ -48,9 +48,13 @@ namespace System.Management
             }
             return new ManagementObjectCollection(Machine.Rows(m.Groups[1].Value, m.Groups[2].Success ? m.Groups[2].Value : null, m.Groups[3].Value));
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly List<ManagementObject> rows;
 
@@ -62,6 +66,10 @@ namespace System.Management
         public IEnumerator GetEnumerator()
         {
             return rows.GetEnumerator();
+        }
+
+        public void Dispose()
+        {
         }
     }
 

@@ -23,8 +23,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 6'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 // Only the first match is used. The method returns from inside the loop, so any
                 // later module with the same tag is ignored.
                 foreach (ManagementObject oReturn in oReturnCollection)
@@ -49,8 +49,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 7'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Capacity"].ToString();
@@ -74,8 +74,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 0'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     // Speed comes back as the WMI value turned to a string. No unit is added here;
@@ -101,8 +101,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 1'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -125,8 +125,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 2'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -149,8 +149,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 3'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -173,8 +173,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 4'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -197,8 +197,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 5'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -221,8 +221,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 6'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -245,8 +245,8 @@ namespace ObvoVik
             {
                 ManagementScope oMs = new ManagementScope();
                 ObjectQuery oQuery = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 7'");
-                ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -268,8 +268,8 @@ namespace ObvoVik
                 {
                     ManagementScope oMs = new ManagementScope();
                     ObjectQuery oQuery = new ObjectQuery("select * from Win32_Processor");
-                    ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                    ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                    using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                    using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                     foreach (ManagementObject oReturn in oReturnCollection)
                     {
                         // Only the first Win32_Processor instance is read. On a machine with more
@@ -294,8 +294,8 @@ namespace ObvoVik
                 {
                     ManagementScope oMs = new ManagementScope();
                     ObjectQuery oQuery = new ObjectQuery("select * from Win32_Processor");
-                    ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery);
-                    ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                    using (ManagementObjectSearcher oSearcher = new ManagementObjectSearcher(oMs, oQuery))
+                    using (ManagementObjectCollection oReturnCollection = oSearcher.Get())
                     foreach (ManagementObject oReturn in oReturnCollection)
                     {
                         // Name of the first processor instance only, in the same way as Threads.

@@ -678,8 +678,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_OperatingSystem");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 foreach (ManagementObject m in reader)
                     return m["Caption"].ToString();
             }
@@ -702,8 +702,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_OperatingSystem");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 foreach (ManagementObject m in reader) 
                 return m["OSArchitecture"].ToString();
             }
@@ -726,8 +726,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_Processor");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 foreach (ManagementObject m in reader) 
                 return m["NumberOfCores"].ToString();
             }
@@ -750,8 +750,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 0'");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 // Capacity is returned as text in bytes, as WMI gives it, not in megabytes.
                 foreach (ManagementObject m in reader)
                     return m["Capacity"].ToString();
@@ -775,8 +775,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 1'");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 foreach (ManagementObject m in reader)
                     return m["Capacity"].ToString();
             }
@@ -798,8 +798,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 2'");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 foreach (ManagementObject m in reader)
                     return m["Capacity"].ToString();
             }
@@ -821,8 +821,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 3'");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 foreach (ManagementObject m in reader)
                     return m["Capacity"].ToString();
             }
@@ -844,8 +844,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 4'");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 foreach (ManagementObject m in reader)
                     return m["Capacity"].ToString();
             }
@@ -867,8 +867,8 @@ namespace ObvoVik
             {
                 var ms = new ManagementScope();
                 var q = new ObjectQuery("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 5'");
-                var searcher = new ManagementObjectSearcher(ms, q);
-                var reader = searcher.Get();
+                using (var searcher = new ManagementObjectSearcher(ms, q))
+                using (var reader = searcher.Get())
                 foreach (ManagementObject m in reader)
                     return m["Capacity"].ToString();
             }

@@ -20,9 +20,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 6'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 // Only the first match is used. Tags are expected to be unique, so at most one row
                 // matters.
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
@@ -47,9 +47,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 7'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Capacity"].ToString();
@@ -73,9 +73,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 0'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -99,9 +99,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 1'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -124,9 +124,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 2'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -149,9 +149,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 3'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -174,9 +174,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 4'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -199,9 +199,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 5'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -224,9 +224,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 6'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -249,9 +249,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_PhysicalMemory WHERE Tag = 'Physical Memory 7'");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Speed"].ToString();
@@ -276,9 +276,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_Processor");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["NumberOfLogicalProcessors"].ToString();
@@ -302,9 +302,9 @@ namespace ObvoVik
                 System.Management.ObjectQuery oQuery = new System.Management.ObjectQuery
                 ("select * from Win32_Processor");
                 //Execute the query
-                System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery);
+                using (System.Management.ManagementObjectSearcher oSearcher = new System.Management.ManagementObjectSearcher(oMs, oQuery))
 
-                System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get();
+                using (System.Management.ManagementObjectCollection oReturnCollection = oSearcher.Get())
                 foreach (System.Management.ManagementObject oReturn in oReturnCollection)
                 {
                     return oReturn["Name"].ToString();
