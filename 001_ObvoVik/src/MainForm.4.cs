@@ -345,18 +345,20 @@ namespace ObvoVik
             {
                 // The bitmap matches the full outer size of the form, so the title bar and borders
                 // are drawn too.
-                Bitmap bmp = new Bitmap(this.Width, this.Height);
-                this.DrawToBitmap(bmp, Rectangle.FromLTRB(0, 0, Width, Height));
-                SaveFileDialog sfd = new SaveFileDialog();
-                sfd.Filter = "PNG (*.png*) |*.png";
-                // The dialog result is not checked. A cancelled dialog leaves FileName empty, Save
-                // then throws, and the empty catch ends the handler with no file written.
-                sfd.ShowDialog();
-                bmp.Save(sfd.FileName, ImageFormat.Png);
+                using (Bitmap bmp = new Bitmap(this.Width, this.Height))
+                using (SaveFileDialog sfd = new SaveFileDialog())
+                {
+                    this.DrawToBitmap(bmp, Rectangle.FromLTRB(0, 0, Width, Height));
+                    sfd.Filter = "PNG (*.png*) |*.png";
+                    // A cancelled dialog writes no file.
+                    if (sfd.ShowDialog() == DialogResult.OK)
+                        bmp.Save(sfd.FileName, ImageFormat.Png);
+                }
             }
 
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
 
         }

@@ -347,19 +347,20 @@ namespace ObvoVik
                 var form = this;
                 // The bitmap spans the whole window, including its border and title bar, because
                 // Width and Height are the outer size of the form.
-                var bmp = new System.Drawing.Bitmap(form.Width, form.Height);
-                // The form is drawn before the dialog opens, so the dialog itself never shows in
-                // the image.
-                form.DrawToBitmap(bmp, System.Drawing.Rectangle.FromLTRB(0, 0, form.Width, form.Height));
-                SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-                // The filter text is a label, then "|", then the pattern the dialog applies.
-                saveFileDialog1.Filter = "PNG (*.png*) |*.png";
-                saveFileDialog1.ShowDialog();
-                // If the dialog is cancelled, FileName is empty and Save throws. The empty catch
-                // swallows that, so no file is written and no message is shown.
-                bmp.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                using (var bmp = new System.Drawing.Bitmap(form.Width, form.Height))
+                using (SaveFileDialog saveFileDialog1 = new SaveFileDialog())
+                {
+                    // The form is drawn before the dialog opens, so the dialog itself never shows in
+                    // the image.
+                    form.DrawToBitmap(bmp, System.Drawing.Rectangle.FromLTRB(0, 0, form.Width, form.Height));
+                    // The filter text is a label, then "|", then the pattern the dialog applies.
+                    saveFileDialog1.Filter = "PNG (*.png*) |*.png";
+                    // If the dialog is cancelled, no file is written.
+                    if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                        bmp.Save(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                }
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
 
         private void MainForm_Load(object sender, EventArgs e)
