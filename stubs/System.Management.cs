@@ -84,7 +84,7 @@ namespace System.Management
         }
 
         /// <summary>
-        /// Binds to a path such as "Win32_Processor.DeviceID='CPU1'" when a property is first read.
+        /// Binds to a path such as "Win32_Processor.DeviceID='CPU0'" when a property is first read.
         /// </summary>
         public ManagementObject(string path)
         {
