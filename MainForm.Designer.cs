@@ -22,7 +22,7 @@ namespace ObvoVik
         /// This is a plain ComboBox placed on the form, not a tool strip item. It holds the
         /// thread-count choice.
         /// </summary>
-        private System.Windows.Forms.ComboBox toolStripComboBox1;
+        private System.Windows.Forms.ComboBox threadCountComboBox;
 
         /// <summary>
         /// Shows the total score in a 12 pt font under the SCORE group header. It starts at "0", as
@@ -36,7 +36,7 @@ namespace ObvoVik
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label threadCountLabel;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.Label label19;
@@ -96,11 +96,11 @@ namespace ObvoVik
         private System.Windows.Forms.Label MEM_4;
         private System.Windows.Forms.Label MEM_5;
 
-        private System.Windows.Forms.Label thread1;
-        private System.Windows.Forms.Label thread2;
-        private System.Windows.Forms.Label thread3;
-        private System.Windows.Forms.Label thread4;
-        private System.Windows.Forms.Label thread5;
+        private System.Windows.Forms.Label CPU_MarkLabel;
+        private System.Windows.Forms.Label CACHE_MarkLabel;
+        private System.Windows.Forms.Label PI_MarkLabel;
+        private System.Windows.Forms.Label SIN_MarkLabel;
+        private System.Windows.Forms.Label MEM_MarkLabel;
 
         /// <summary>
         /// The memslot and memspeed labels sit at X 606 and 688. That lies past the 367-pixel
@@ -172,9 +172,9 @@ namespace ObvoVik
         private System.Windows.Forms.ProgressBar MEM_Progress4;
         private System.Windows.Forms.ProgressBar MEM_Progress5;
         /// <summary>
-        /// One total bar per test group, with the matching threadN label to its right at the same
-        /// Y: 0 and thread1 CPU, 1 and thread2 CACHE, 2 and thread3 PI, 3 and thread4 SIN, 4 and
-        /// thread5 MEMORY.
+        /// One total bar per test group, with the matching mark label to its right at the same
+        /// Y: 0 and CPU_MarkLabel, 1 and CACHE_MarkLabel, 2 and PI_MarkLabel, 3 and SIN_MarkLabel,
+        /// 4 and MEM_MarkLabel.
         /// </summary>
         private System.Windows.Forms.ProgressBar totalProgressBar4;
         private System.Windows.Forms.ProgressBar totalProgressBar3;
@@ -243,7 +243,7 @@ namespace ObvoVik
             this.groupBox7 = new System.Windows.Forms.GroupBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
-            this.toolStripComboBox1 = new System.Windows.Forms.ComboBox();
+            this.threadCountComboBox = new System.Windows.Forms.ComboBox();
             this.MEM_5 = new System.Windows.Forms.Label();
             this.MEM_4 = new System.Windows.Forms.Label();
             this.MEM_3 = new System.Windows.Forms.Label();
@@ -318,7 +318,7 @@ namespace ObvoVik
             this.totalProgressBar1 = new System.Windows.Forms.ProgressBar();
             this.menuStrip3 = new System.Windows.Forms.MenuStrip();
             this.screenshotToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.label14 = new System.Windows.Forms.Label();
+            this.threadCountLabel = new System.Windows.Forms.Label();
             this.CoreSelect = new System.Windows.Forms.Label();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.totalProgressBar0 = new System.Windows.Forms.ProgressBar();
@@ -331,11 +331,11 @@ namespace ObvoVik
             this.label21 = new System.Windows.Forms.Label();
             this.label22 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
-            this.thread2 = new System.Windows.Forms.Label();
-            this.thread3 = new System.Windows.Forms.Label();
-            this.thread5 = new System.Windows.Forms.Label();
-            this.thread1 = new System.Windows.Forms.Label();
-            this.thread4 = new System.Windows.Forms.Label();
+            this.CACHE_MarkLabel = new System.Windows.Forms.Label();
+            this.PI_MarkLabel = new System.Windows.Forms.Label();
+            this.MEM_MarkLabel = new System.Windows.Forms.Label();
+            this.CPU_MarkLabel = new System.Windows.Forms.Label();
+            this.SIN_MarkLabel = new System.Windows.Forms.Label();
             this.memslot8 = new System.Windows.Forms.Label();
             this.memslot7 = new System.Windows.Forms.Label();
             this.memslot6 = new System.Windows.Forms.Label();
@@ -629,16 +629,16 @@ namespace ObvoVik
             this.groupBox3.TabStop = false;
             this.groupBox3.Text = "PI";
             // 
-            // toolStripComboBox1
+            // threadCountComboBox
             // 
-            this.toolStripComboBox1.BackColor = System.Drawing.Color.Silver;
-            this.toolStripComboBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.toolStripComboBox1.ForeColor = System.Drawing.Color.Black;
-            this.toolStripComboBox1.FormattingEnabled = true;
-            this.toolStripComboBox1.Location = new System.Drawing.Point(43, 173);
-            this.toolStripComboBox1.Name = "toolStripComboBox1";
-            this.toolStripComboBox1.Size = new System.Drawing.Size(54, 21);
-            this.toolStripComboBox1.TabIndex = 840;
+            this.threadCountComboBox.BackColor = System.Drawing.Color.Silver;
+            this.threadCountComboBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.threadCountComboBox.ForeColor = System.Drawing.Color.Black;
+            this.threadCountComboBox.FormattingEnabled = true;
+            this.threadCountComboBox.Location = new System.Drawing.Point(43, 173);
+            this.threadCountComboBox.Name = "threadCountComboBox";
+            this.threadCountComboBox.Size = new System.Drawing.Size(54, 21);
+            this.threadCountComboBox.TabIndex = 840;
             // 
             // MEM_5
             // 
@@ -1490,15 +1490,15 @@ namespace ObvoVik
             this.screenshotToolStripMenuItem.Text = "SCREENSHOT";
             this.screenshotToolStripMenuItem.Click += new System.EventHandler(this.screenshotToolStripMenuItem_Click);
             // 
-            // label14
+            // threadCountLabel
             // 
-            this.label14.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label14.Location = new System.Drawing.Point(647, 325);
-            this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(160, 14);
-            this.label14.TabIndex = 768;
-            this.label14.Text = "Core Select";
-            this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.threadCountLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.threadCountLabel.Location = new System.Drawing.Point(647, 325);
+            this.threadCountLabel.Name = "threadCountLabel";
+            this.threadCountLabel.Size = new System.Drawing.Size(160, 14);
+            this.threadCountLabel.TabIndex = 768;
+            this.threadCountLabel.Text = "Core Select";
+            this.threadCountLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // CoreSelect
             // 
@@ -1641,65 +1641,65 @@ namespace ObvoVik
             this.label24.Text = "MEM";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // thread2
+            // CACHE_MarkLabel
             // 
-            this.thread2.BackColor = System.Drawing.Color.Transparent;
-            this.thread2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.thread2.ForeColor = System.Drawing.Color.Black;
-            this.thread2.Location = new System.Drawing.Point(296, 234);
-            this.thread2.Name = "thread2";
-            this.thread2.Size = new System.Drawing.Size(60, 20);
-            this.thread2.TabIndex = 737;
-            this.thread2.Text = "0";
-            this.thread2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.CACHE_MarkLabel.BackColor = System.Drawing.Color.Transparent;
+            this.CACHE_MarkLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CACHE_MarkLabel.ForeColor = System.Drawing.Color.Black;
+            this.CACHE_MarkLabel.Location = new System.Drawing.Point(296, 234);
+            this.CACHE_MarkLabel.Name = "CACHE_MarkLabel";
+            this.CACHE_MarkLabel.Size = new System.Drawing.Size(60, 20);
+            this.CACHE_MarkLabel.TabIndex = 737;
+            this.CACHE_MarkLabel.Text = "0";
+            this.CACHE_MarkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // thread3
+            // PI_MarkLabel
             // 
-            this.thread3.BackColor = System.Drawing.Color.Transparent;
-            this.thread3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.thread3.ForeColor = System.Drawing.Color.Black;
-            this.thread3.Location = new System.Drawing.Point(119, 343);
-            this.thread3.Name = "thread3";
-            this.thread3.Size = new System.Drawing.Size(60, 20);
-            this.thread3.TabIndex = 738;
-            this.thread3.Text = "0";
-            this.thread3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.PI_MarkLabel.BackColor = System.Drawing.Color.Transparent;
+            this.PI_MarkLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PI_MarkLabel.ForeColor = System.Drawing.Color.Black;
+            this.PI_MarkLabel.Location = new System.Drawing.Point(119, 343);
+            this.PI_MarkLabel.Name = "PI_MarkLabel";
+            this.PI_MarkLabel.Size = new System.Drawing.Size(60, 20);
+            this.PI_MarkLabel.TabIndex = 738;
+            this.PI_MarkLabel.Text = "0";
+            this.PI_MarkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // thread5
+            // MEM_MarkLabel
             // 
-            this.thread5.BackColor = System.Drawing.Color.Transparent;
-            this.thread5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.thread5.ForeColor = System.Drawing.Color.Black;
-            this.thread5.Location = new System.Drawing.Point(119, 452);
-            this.thread5.Name = "thread5";
-            this.thread5.Size = new System.Drawing.Size(60, 20);
-            this.thread5.TabIndex = 740;
-            this.thread5.Text = "0";
-            this.thread5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.MEM_MarkLabel.BackColor = System.Drawing.Color.Transparent;
+            this.MEM_MarkLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MEM_MarkLabel.ForeColor = System.Drawing.Color.Black;
+            this.MEM_MarkLabel.Location = new System.Drawing.Point(119, 452);
+            this.MEM_MarkLabel.Name = "MEM_MarkLabel";
+            this.MEM_MarkLabel.Size = new System.Drawing.Size(60, 20);
+            this.MEM_MarkLabel.TabIndex = 740;
+            this.MEM_MarkLabel.Text = "0";
+            this.MEM_MarkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // thread1
+            // CPU_MarkLabel
             // 
-            this.thread1.BackColor = System.Drawing.Color.Transparent;
-            this.thread1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.thread1.ForeColor = System.Drawing.Color.Black;
-            this.thread1.Location = new System.Drawing.Point(119, 234);
-            this.thread1.Name = "thread1";
-            this.thread1.Size = new System.Drawing.Size(60, 20);
-            this.thread1.TabIndex = 736;
-            this.thread1.Text = "0";
-            this.thread1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.CPU_MarkLabel.BackColor = System.Drawing.Color.Transparent;
+            this.CPU_MarkLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CPU_MarkLabel.ForeColor = System.Drawing.Color.Black;
+            this.CPU_MarkLabel.Location = new System.Drawing.Point(119, 234);
+            this.CPU_MarkLabel.Name = "CPU_MarkLabel";
+            this.CPU_MarkLabel.Size = new System.Drawing.Size(60, 20);
+            this.CPU_MarkLabel.TabIndex = 736;
+            this.CPU_MarkLabel.Text = "0";
+            this.CPU_MarkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // thread4
+            // SIN_MarkLabel
             // 
-            this.thread4.BackColor = System.Drawing.Color.Transparent;
-            this.thread4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.thread4.ForeColor = System.Drawing.Color.Black;
-            this.thread4.Location = new System.Drawing.Point(296, 343);
-            this.thread4.Name = "thread4";
-            this.thread4.Size = new System.Drawing.Size(60, 20);
-            this.thread4.TabIndex = 739;
-            this.thread4.Text = "0";
-            this.thread4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.SIN_MarkLabel.BackColor = System.Drawing.Color.Transparent;
+            this.SIN_MarkLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SIN_MarkLabel.ForeColor = System.Drawing.Color.Black;
+            this.SIN_MarkLabel.Location = new System.Drawing.Point(296, 343);
+            this.SIN_MarkLabel.Name = "SIN_MarkLabel";
+            this.SIN_MarkLabel.Size = new System.Drawing.Size(60, 20);
+            this.SIN_MarkLabel.TabIndex = 739;
+            this.SIN_MarkLabel.Text = "0";
+            this.SIN_MarkLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // memslot8
             // 
@@ -2006,7 +2006,7 @@ namespace ObvoVik
             this.Controls.Add(this.groupBox7);
             this.Controls.Add(this.groupBox5);
             this.Controls.Add(this.groupBox3);
-            this.Controls.Add(this.toolStripComboBox1);
+            this.Controls.Add(this.threadCountComboBox);
             this.Controls.Add(this.MEM_5);
             this.Controls.Add(this.MEM_4);
             this.Controls.Add(this.MEM_3);
@@ -2080,7 +2080,7 @@ namespace ObvoVik
             this.Controls.Add(this.totalProgressBar2);
             this.Controls.Add(this.totalProgressBar1);
             this.Controls.Add(this.menuStrip3);
-            this.Controls.Add(this.label14);
+            this.Controls.Add(this.threadCountLabel);
             this.Controls.Add(this.CoreSelect);
             this.Controls.Add(this.groupBox4);
             this.Controls.Add(this.totalProgressBar0);
@@ -2093,11 +2093,11 @@ namespace ObvoVik
             this.Controls.Add(this.label21);
             this.Controls.Add(this.label22);
             this.Controls.Add(this.label24);
-            this.Controls.Add(this.thread2);
-            this.Controls.Add(this.thread3);
-            this.Controls.Add(this.thread5);
-            this.Controls.Add(this.thread1);
-            this.Controls.Add(this.thread4);
+            this.Controls.Add(this.CACHE_MarkLabel);
+            this.Controls.Add(this.PI_MarkLabel);
+            this.Controls.Add(this.MEM_MarkLabel);
+            this.Controls.Add(this.CPU_MarkLabel);
+            this.Controls.Add(this.SIN_MarkLabel);
             this.Controls.Add(this.memslot8);
             this.Controls.Add(this.memslot7);
             this.Controls.Add(this.memslot6);

@@ -34,10 +34,10 @@ namespace ObvoVik
                 // one.
                 Stopwatch sw = new Stopwatch();
 
-                // The thread count comes from label14's text. This parse is outside every try, so
+                // The thread count comes from threadCountLabel's text. This parse is outside every try, so
                 // a non-numeric text throws FormatException out of MultiStart. By then the option
                 // checkboxes have already been disabled.
-                int anzahl = Convert.ToInt32(label14.Text);
+                int anzahl = Convert.ToInt32(threadCountLabel.Text);
 
 
 
@@ -471,9 +471,9 @@ namespace ObvoVik
 
                 // The mark is the plain mean of the six ratings, rounded to a whole number for
                 // display. Ratings 1739.1, 1700.0, 1650.4, 1800.2, 1720.3 and 1690.0 sum to
-                // 10300.0, with a mean of 1716.67 shown as 1717. thread1 holds this mark, and the
+                // 10300.0, with a mean of 1716.67 shown as 1717. CPU_MarkLabel holds this mark, and the
                 // All branch later reads it back for the overall score.
-                SetLabelAndToolStripMenuItemFromThread(thread1, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(CPU_Mark, 0)));
+                SetLabelAndToolStripMenuItemFromThread(CPU_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(CPU_Mark, 0)));
 
             }
 
@@ -494,7 +494,7 @@ namespace ObvoVik
 
                 Stopwatch sw = new Stopwatch();
 
-                int anzahl = Convert.ToInt32(label14.Text);
+                int anzahl = Convert.ToInt32(threadCountLabel.Text);
 
 
 
@@ -873,9 +873,9 @@ namespace ObvoVik
                 //Ein schnellerer Cache-Speicher erhält einen höheren Score.
 
                 double CACHE_Mark = ((CACHE_Value_6 + CACHE_Value_5 + CACHE_Value_4 + CACHE_Value_3 + CACHE_Value_2 + CACHE_Value_1) / 6.0);
-                // thread2 holds the CACHE mark, which the All branch reads back for the overall
+                // CACHE_MarkLabel holds the CACHE mark, which the All branch reads back for the overall
                 // score.
-                SetLabelAndToolStripMenuItemFromThread(thread2, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(CACHE_Mark, 0)));
+                SetLabelAndToolStripMenuItemFromThread(CACHE_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(CACHE_Mark, 0)));
 
             }
 
@@ -896,7 +896,7 @@ namespace ObvoVik
 
                 Stopwatch sw = new Stopwatch();
 
-                int anzahl = Convert.ToInt32(label14.Text);
+                int anzahl = Convert.ToInt32(threadCountLabel.Text);
 
 
 
@@ -1266,9 +1266,9 @@ namespace ObvoVik
 
                 double PI_Mark = ((PI_Value_6 + PI_Value_5 + PI_Value_4 + PI_Value_3 + PI_Value_2 + PI_Value_1) / 6.0);
 
-                // thread3 holds the PI mark. It is the third term of the overall sum in the All
+                // PI_MarkLabel holds the PI mark. It is the third term of the overall sum in the All
                 // branch.
-                SetLabelAndToolStripMenuItemFromThread(thread3, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(PI_Mark, 0)));
+                SetLabelAndToolStripMenuItemFromThread(PI_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(PI_Mark, 0)));
 
             }
 
@@ -1290,9 +1290,9 @@ namespace ObvoVik
 
                 Stopwatch sw = new Stopwatch();
 
-                // This count sizes the SIN progress bars. The tests themselves parse label14
+                // This count sizes the SIN progress bars. The tests themselves parse threadCountLabel
                 // again.
-                int anzahl = Convert.ToInt32(label14.Text);
+                int anzahl = Convert.ToInt32(threadCountLabel.Text);
 
 
 
@@ -1338,10 +1338,10 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        // This branch re-reads label14 for each test instead of using anzahl. If
+                        // This branch re-reads threadCountLabel for each test instead of using anzahl. If
                         // the text changed after the branch began, the thread count here and the
                         // progress maximums set from the earlier read would differ.
-                        int Anzahl = Convert.ToInt32(label14.Text);
+                        int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
                         Thread[] Thread_Array_1;
                         Thread_Array_1 = new Thread[Anzahl];
@@ -1395,7 +1395,7 @@ namespace ObvoVik
 
                         // This is parsed again for the second SIN test. A parse failure here is
                         // caught by this test's catch, and SIN_1 keeps its text.
-                        int Anzahl = Convert.ToInt32(label14.Text);
+                        int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
                         Thread[] Thread_Array_1;
                         Thread_Array_1 = new Thread[Anzahl];
@@ -1446,7 +1446,7 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = Convert.ToInt32(label14.Text);
+                        int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
                         Thread[] Thread_Array_1;
                         Thread_Array_1 = new Thread[Anzahl];
@@ -1497,7 +1497,7 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = Convert.ToInt32(label14.Text);
+                        int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
                         Thread[] Thread_Array_1;
                         Thread_Array_1 = new Thread[Anzahl];
@@ -1548,7 +1548,7 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = Convert.ToInt32(label14.Text);
+                        int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
                         Thread[] Thread_Array_1;
                         Thread_Array_1 = new Thread[Anzahl];
@@ -1599,7 +1599,7 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = Convert.ToInt32(label14.Text);
+                        int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
                         Thread[] Thread_Array_1;
                         Thread_Array_1 = new Thread[Anzahl];
@@ -1662,8 +1662,8 @@ namespace ObvoVik
                 //score = 100% × Average{ SIN: 1, SIN: 2, SIN: 3, SIN: 4, SIN: 5, SIN: 6 }
 
                 double SIN_Mark = ((SIN_Value_6 + SIN_Value_5 + SIN_Value_4 + SIN_Value_3 + SIN_Value_2 + SIN_Value_1) / 6.0);
-                // thread4 holds the SIN mark, the fourth term of the overall sum.
-                SetLabelAndToolStripMenuItemFromThread(thread4, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(SIN_Mark, 0)));
+                // SIN_MarkLabel holds the SIN mark, the fourth term of the overall sum.
+                SetLabelAndToolStripMenuItemFromThread(SIN_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(SIN_Mark, 0)));
 
             }
 
@@ -1685,12 +1685,12 @@ namespace ObvoVik
                 Stopwatch sw = new Stopwatch();
 
                 // This value is not used by the memory tests, which fix their count at 1.
-                int anzahl = Convert.ToInt32(label14.Text);
+                int anzahl = Convert.ToInt32(threadCountLabel.Text);
 
 
                 momentanterFortschritt = 0;
                 // The memory progress is fixed at one thread per test: 1000 steps per test bar and
-                // 6000 for all six, whatever label14 holds.
+                // 6000 for all six, whatever threadCountLabel holds.
                 fortschrittEnde = 6000;
                 ReSetProgressBarFromThread(totalProgressBar4, 0, (int)fortschrittEnde, 0);
 
@@ -1733,7 +1733,7 @@ namespace ObvoVik
                         sw.Start();
 
                         // The memory tests always use one thread, so the rating is 3000.0 /
-                        // seconds; 4.0 s gives 750.0. The label14 count read above has no effect
+                        // seconds; 4.0 s gives 750.0. The threadCountLabel count read above has no effect
                         // on any memory test.
                         int Anzahl = 1;
 
@@ -1788,7 +1788,7 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        // Again one thread. The memory rating does not scale with label14 the way
+                        // Again one thread. The memory rating does not scale with threadCountLabel the way
                         // the other categories do.
                         int Anzahl = 1;
 
@@ -2057,8 +2057,8 @@ namespace ObvoVik
                 //score = 100% × Average{ MEM: 1, MEM: 2, MEM: 3, MEM: 4, MEM: 5, MEM: 6 }
 
                 double MEM_Mark = ((MEM_Value_6 + MEM_Value_5 + MEM_Value_4 + MEM_Value_3 + MEM_Value_2 + MEM_Value_1) / 6.0);
-                // thread5 holds the MEM mark, the fifth term of the overall sum.
-                SetLabelAndToolStripMenuItemFromThread(thread5, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(MEM_Mark, 0)));
+                // MEM_MarkLabel holds the MEM mark, the fifth term of the overall sum.
+                SetLabelAndToolStripMenuItemFromThread(MEM_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(MEM_Mark, 0)));
 
             }
 
@@ -2078,7 +2078,7 @@ namespace ObvoVik
 
                 Stopwatch sw = new Stopwatch();
 
-                int anzahl = Convert.ToInt32(label14.Text);
+                int anzahl = Convert.ToInt32(threadCountLabel.Text);
 
 
 
@@ -2451,9 +2451,9 @@ namespace ObvoVik
 
                     double CPU_Mark = ((CPU_Value_6 + CPU_Value_5 + CPU_Value_4 + CPU_Value_3 + CPU_Value_2 + CPU_Value_1) / 6.0);
 
-                    // The CPU mark goes to thread1 before the CACHE category starts. The overall
+                    // The CPU mark goes to CPU_MarkLabel before the CACHE category starts. The overall
                     // sum reads it back from there.
-                    SetLabelAndToolStripMenuItemFromThread(thread1, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(CPU_Mark, 0)));
+                    SetLabelAndToolStripMenuItemFromThread(CPU_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(CPU_Mark, 0)));
 
 
 
@@ -2810,8 +2810,8 @@ namespace ObvoVik
                     //Ein schnellerer Cache-Speicher erhält einen höheren Score.
 
                     double CACHE_Mark = ((CACHE_Value_6 + CACHE_Value_5 + CACHE_Value_4 + CACHE_Value_3 + CACHE_Value_2 + CACHE_Value_1) / 6.0);
-                    // The CACHE mark goes to thread2 before PI starts.
-                    SetLabelAndToolStripMenuItemFromThread(thread2, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(CACHE_Mark, 0)));
+                    // The CACHE mark goes to CACHE_MarkLabel before PI starts.
+                    SetLabelAndToolStripMenuItemFromThread(CACHE_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(CACHE_Mark, 0)));
 
 
 
@@ -3165,8 +3165,8 @@ namespace ObvoVik
                     //score = 100% × Average{ PI: 1, PI: 2, PI: 3, PI: 4, PI: 5, PI: 6 }
 
                     double PI_Mark = ((PI_Value_6 + PI_Value_5 + PI_Value_4 + PI_Value_3 + PI_Value_2 + PI_Value_1) / 6.0);
-                    // The PI mark goes to thread3 before SIN starts.
-                    SetLabelAndToolStripMenuItemFromThread(thread3, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(PI_Mark, 0)));
+                    // The PI mark goes to PI_MarkLabel before SIN starts.
+                    SetLabelAndToolStripMenuItemFromThread(PI_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(PI_Mark, 0)));
 
 
 
@@ -3520,8 +3520,8 @@ namespace ObvoVik
                     //score = 100% × Average{ SIN: 1, SIN: 2, SIN: 3, SIN: 4, SIN: 5, SIN: 6 }
 
                     double SIN_Mark = ((SIN_Value_6 + SIN_Value_5 + SIN_Value_4 + SIN_Value_3 + SIN_Value_2 + SIN_Value_1) / 6.0);
-                    // The SIN mark goes to thread4 before the memory tests start.
-                    SetLabelAndToolStripMenuItemFromThread(thread4, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(SIN_Mark, 0)));
+                    // The SIN mark goes to SIN_MarkLabel before the memory tests start.
+                    SetLabelAndToolStripMenuItemFromThread(SIN_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(SIN_Mark, 0)));
 
 
 
@@ -3870,9 +3870,9 @@ namespace ObvoVik
                     //score = 100% × Average{ MEM: 1, MEM: 2, MEM: 3, MEM: 4, MEM: 5, MEM: 6 }
 
                     double MEM_Mark = ((MEM_Value_6 + MEM_Value_5 + MEM_Value_4 + MEM_Value_3 + MEM_Value_2 + MEM_Value_1) / 6.0);
-                    // The MEM mark goes to thread5. This is the last category write before the
+                    // The MEM mark goes to MEM_MarkLabel. This is the last category write before the
                     // overall sum.
-                    SetLabelAndToolStripMenuItemFromThread(thread5, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(MEM_Mark, 0)));
+                    SetLabelAndToolStripMenuItemFromThread(MEM_MarkLabel, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(MEM_Mark, 0)));
 
                 }
                 catch (Exception ex)
@@ -3887,21 +3887,21 @@ namespace ObvoVik
 
 
 
-                // These read the marks written to thread1 through thread5 above. They run after
-                // the outer catch, so a category skipped by an exception contributes whatever its
-                // label showed before this run.
-                double thread1_Text = System.Convert.ToDouble(thread1.Text);
-                double thread2_Text = System.Convert.ToDouble(thread2.Text);
-                double thread3_Text = System.Convert.ToDouble(thread3.Text);
-                double thread4_Text = System.Convert.ToDouble(thread4.Text);
-                double thread5_Text = System.Convert.ToDouble(thread5.Text);
+                // These read the marks written to CPU_MarkLabel through MEM_MarkLabel above. They
+                // run after the outer catch, so a category skipped by an exception contributes
+                // whatever its label showed before this run.
+                double CPU_Mark_Value = System.Convert.ToDouble(CPU_MarkLabel.Text);
+                double CACHE_Mark_Value = System.Convert.ToDouble(CACHE_MarkLabel.Text);
+                double PI_Mark_Value = System.Convert.ToDouble(PI_MarkLabel.Text);
+                double SIN_Mark_Value = System.Convert.ToDouble(SIN_MarkLabel.Text);
+                double MEM_Mark_Value = System.Convert.ToDouble(MEM_MarkLabel.Text);
 
                 // The overall score is the sum, not the mean, of the five category marks, each
                 // read back as a whole number from its label. Marks 1717, 1650, 1200, 900 and 400
                 // give 5867. Adding or dropping a category therefore shifts the scale of every
                 // overall score.
-                double Sum_thread_Mark = thread1_Text + thread2_Text + thread3_Text + thread4_Text + thread5_Text;
-                double final_Mark = Sum_thread_Mark;
+                double Sum_Mark = CPU_Mark_Value + CACHE_Mark_Value + PI_Mark_Value + SIN_Mark_Value + MEM_Mark_Value;
+                double final_Mark = Sum_Mark;
                 // The sum is rounded to a whole number for the Score label. The inputs are already
                 // whole numbers, so the rounding does not change it.
                 SetLabelAndToolStripMenuItemFromThread(Score, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(final_Mark, 0)));

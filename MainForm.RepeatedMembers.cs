@@ -38,7 +38,7 @@ namespace ObvoVik
 		private GroupBox groupBox7;
 		private GroupBox groupBox5;
 		private GroupBox groupBox3;
-		private ComboBox toolStripComboBox1;
+		private ComboBox threadCountComboBox;
 		private Label MEM_5;
 		private Label MEM_4;
 		private Label MEM_3;
@@ -117,7 +117,7 @@ namespace ObvoVik
 		private ProgressBar totalProgressBar1;
 		private MenuStrip menuStrip3;
 		private ToolStripMenuItem screenshotToolStripMenuItem;
-		private Label label14;
+		private Label threadCountLabel;
 		private Label CoreSelect;
 		private GroupBox groupBox4;
 		private ProgressBar totalProgressBar0;
@@ -130,11 +130,11 @@ namespace ObvoVik
 		private Label label21;
 		private Label label22;
 		private Label label24;
-		private Label thread2;
-		private Label thread3;
-		private Label thread5;
-		private Label thread1;
-		private Label thread4;
+		private Label CACHE_MarkLabel;
+		private Label PI_MarkLabel;
+		private Label MEM_MarkLabel;
+		private Label CPU_MarkLabel;
+		private Label SIN_MarkLabel;
 		private Label memslot8;
 		private Label memslot7;
 		private Label memslot6;

@@ -372,7 +372,7 @@ namespace ObvoVik
             // core list gets.
             core = System.Environment.ProcessorCount;
             CoreSelect.Text = Convert.ToString(core);
-            toolStripComboBox1.Text = Convert.ToString(core);
+            threadCountComboBox.Text = Convert.ToString(core);
             // CoreSelect.Text is used as the countdown value, and the list gets core, core-1, ...,
             // 1. With 4 cores the items are 4, 3, 2, 1, and CoreSelect is left at "0".
             for (int i = 0; i < core;)
@@ -382,14 +382,14 @@ namespace ObvoVik
                 int next;
                 next = current - 1;
                 CoreSelect.Text = Convert.ToString(next);
-                toolStripComboBox1.Items.Add(current);
+                threadCountComboBox.Items.Add(current);
                 i++;
             }
             // On a single-core machine the choice is fixed at 1 and the box is locked.
             if (core < 2)
             {
-                toolStripComboBox1.Text = Convert.ToString(1);
-                toolStripComboBox1.Enabled = false;
+                threadCountComboBox.Text = Convert.ToString(1);
+                threadCountComboBox.Enabled = false;
             }
             double scoreValue = Convert.ToDouble(Score.Text);
             if (scoreValue < 1)

@@ -100,22 +100,22 @@ namespace ObvoVik
         OpPI.Checked = false;
         OpSIN.Checked = false;
         OpMEM.Checked = false;
-        toolStripComboBox1.Enabled = true;
+        threadCountComboBox.Enabled = true;
         screenshotToolStripMenuItem.Enabled = false;
         sTARTToolStripMenuItem.Text = "START";
         //Alles Reset auf "0"
-        SetLabelFromThread(thread1, "0");
-        SetLabelFromThread(thread2, "0");
-        SetLabelFromThread(thread3, "0");
-        SetLabelFromThread(thread4, "0");
-        SetLabelFromThread(thread5, "0");
+        SetLabelFromThread(CPU_MarkLabel, "0");
+        SetLabelFromThread(CACHE_MarkLabel, "0");
+        SetLabelFromThread(PI_MarkLabel, "0");
+        SetLabelFromThread(SIN_MarkLabel, "0");
+        SetLabelFromThread(MEM_MarkLabel, "0");
         SetLabelFromThread(Score, "0");
         // With fewer than 2 logical processors the thread-count combo stays disabled after reset,
         // so no thread count can be chosen on such a machine.
         int count = Environment.ProcessorCount;
         if (count < 2)
         {
-          toolStripComboBox1.Enabled = false;
+          threadCountComboBox.Enabled = false;
         }
 
       }
@@ -131,7 +131,7 @@ namespace ObvoVik
           OpSIN.Enabled = false;
           OpMEM.Enabled = false;
           sTARTToolStripMenuItem.Text = "RESET";
-          toolStripComboBox1.Enabled = false;
+          threadCountComboBox.Enabled = false;
           // The start item stays disabled while the run is in progress, so a second click cannot
           // start another hauptThread or reset the bars mid-run. The RESET branch is only
           // reachable once the item is enabled again.
@@ -139,7 +139,7 @@ namespace ObvoVik
 
 
           //Threadlabel settings
-          label14.Text = toolStripComboBox1.Text;
+          threadCountLabel.Text = threadCountComboBox.Text;
 
           //Starten des hauptThreads
           hauptThread = new Thread(MultiStart);

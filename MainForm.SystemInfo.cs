@@ -373,7 +373,7 @@ namespace ObvoVik
             // the core picker.
             int CoreNum = (System.Environment.ProcessorCount);
             CoreSelect.Text = Convert.ToString(CoreNum);
-            toolStripComboBox1.Text = Convert.ToString(CoreNum);
+            threadCountComboBox.Text = Convert.ToString(CoreNum);
             // Fills the picker in descending order using CoreSelect as a countdown. With 4
             // processors it adds 4, 3, 2, 1, and CoreSelect ends at "0".
             for (int i = 0; i < CoreNum; i++)
@@ -384,14 +384,14 @@ namespace ObvoVik
                 int C2 = T1 - 1;
                 string NEWCORE = Convert.ToString(C2);
                 CoreSelect.Text = NEWCORE;
-                toolStripComboBox1.Items.Add(T1);
+                threadCountComboBox.Items.Add(T1);
             }
             // With a single processor there is nothing to choose, so the picker is fixed at 1 and
             // disabled.
             if (CoreNum < 2)
             {
-                toolStripComboBox1.Text = Convert.ToString(1);
-                toolStripComboBox1.Enabled = false;
+                threadCountComboBox.Text = Convert.ToString(1);
+                threadCountComboBox.Enabled = false;
             }
 
             double DSCore = Convert.ToDouble(Score.Text);

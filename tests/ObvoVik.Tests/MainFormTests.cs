@@ -63,17 +63,17 @@ namespace ObvoVik.Tests
             Assert.Equal("4", Text("THREAD_name"));
             Assert.Equal("1x 4096MB ", Text("Memory"));
             int n = Environment.ProcessorCount;
-            Assert.Equal(Enumerable.Range(1, n).Reverse().ToArray(), On(() => Field<ComboBox>("toolStripComboBox1").Items.Cast<int>().ToArray()));
+            Assert.Equal(Enumerable.Range(1, n).Reverse().ToArray(), On(() => Field<ComboBox>("threadCountComboBox").Items.Cast<int>().ToArray()));
             Assert.True(On(() => Field<RadioButton>("OpAll").Checked));
             Assert.False(On(() => Field<ToolStripMenuItem>("screenshotToolStripMenuItem").Enabled));
         }
 
         [Theory]
-        [InlineData("OpCPU", "CPU", "thread1", "totalProgressBar0")]
-        [InlineData("OpCACHE", "CACHE", "thread2", "totalProgressBar1")]
-        [InlineData("OpPI", "PI", "thread3", "totalProgressBar2")]
-        [InlineData("OpSIN", "SIN", "thread4", "totalProgressBar3")]
-        [InlineData("OpMEM", "MEM", "thread5", "totalProgressBar4")]
+        [InlineData("OpCPU", "CPU", "CPU_MarkLabel", "totalProgressBar0")]
+        [InlineData("OpCACHE", "CACHE", "CACHE_MarkLabel", "totalProgressBar1")]
+        [InlineData("OpPI", "PI", "PI_MarkLabel", "totalProgressBar2")]
+        [InlineData("OpSIN", "SIN", "SIN_MarkLabel", "totalProgressBar3")]
+        [InlineData("OpMEM", "MEM", "MEM_MarkLabel", "totalProgressBar4")]
         public void ACategoryRatesItsSixTestsAndMarksTheirMean(string option, string category, string mark, string total)
         {
             Open();
@@ -98,7 +98,7 @@ namespace ObvoVik.Tests
             Open();
             Run("OpAll");
 
-            double[] marks = Enumerable.Range(1, 5).Select(i => Convert.ToDouble(Text("thread" + i))).ToArray();
+            double[] marks = new[] { "CPU", "CACHE", "PI", "SIN", "MEM" }.Select(category => Convert.ToDouble(Text(category + "_MarkLabel"))).ToArray();
             Assert.All(marks, m => Assert.InRange(m, double.Epsilon, double.MaxValue));
             Assert.Equal(Convert.ToString(marks.Sum()), Text("Score"));
         }
@@ -118,7 +118,7 @@ namespace ObvoVik.Tests
                     Assert.Equal(0, On(() => Field<ProgressBar>(category + "_Progress" + i).Value));
                 }
             }
-            foreach (string label in new[] { "thread1", "thread2", "thread3", "thread4", "thread5", "Score" })
+            foreach (string label in new[] { "CPU_MarkLabel", "CACHE_MarkLabel", "PI_MarkLabel", "SIN_MarkLabel", "MEM_MarkLabel", "Score" })
             {
                 Assert.Equal("0", Text(label));
             }
@@ -207,7 +207,7 @@ namespace ObvoVik.Tests
             On(() =>
             {
                 Field<RadioButton>(option).PerformClick();
-                Field<ComboBox>("toolStripComboBox1").SelectedIndex = 0;
+                Field<ComboBox>("threadCountComboBox").SelectedIndex = 0;
                 Field<ToolStripMenuItem>("sTARTToolStripMenuItem").PerformClick();
             });
             Thread run = (Thread)typeof(MainForm).GetField("hauptThread", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
