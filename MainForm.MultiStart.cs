@@ -18,7 +18,7 @@ namespace ObvoVik
             // Each option has its own if, not else-if, so any combination of checked options runs
             // in this order: CPU, CACHE, PI, SIN, MEM, then All. If All and another option are
             // both checked, that category runs twice, and the second run overwrites its labels.
-            if (OpCPU.Checked == true)
+            if (OpCPU.Checked)
             {
                 // Disabling all six options stops the selection from changing while the ifs below
                 // read Checked in turn. Nothing in this method enables them again.
@@ -100,14 +100,12 @@ namespace ObvoVik
                         // With a count of 0 the arrays are empty and no worker runs. The progress
                         // maximums become 0, and elapsedTimeSecond / 0 is NaN when the time rounds
                         // to 0.0 and infinity otherwise. That makes the rating NaN or 0.
-                        int Anzahl = anzahl;
 
-                        Thread[] Thread_Array_1;
                         // All threads are created before any is started, so the next loop launches
                         // them back to back. Creation time still counts, because the stopwatch is
                         // already running.
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -124,7 +122,7 @@ namespace ObvoVik
                         // Starting in a separate loop keeps the gap between the first and last
                         // thread's start short. That way the workers overlap as much as the count
                         // allows.
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -139,7 +137,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             // Joining in index order still waits for every thread. The stopwatch
                             // stops only after the slowest one ends, whatever order they finish
@@ -164,7 +162,7 @@ namespace ObvoVik
                         // 1000.0 / 0.575 ≈ 1739.13. The constant is divided by seconds, so 1000.0
                         // gives a rating of 1000 when one thread's share of the run takes one
                         // second.
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         // The rating goes out as text rounded to one decimal. That text is what
                         // the mean later reads back, so the mark is built from rounded values.
                         SetLabelFromThread(CPU_0, Convert.ToString(Math.Round(dec_spec_value, 1)));
@@ -186,13 +184,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        // Anzahl copies anzahl, so every test in this category uses the count read
-                        // at the branch start.
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -203,7 +196,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -216,7 +209,7 @@ namespace ObvoVik
 
                         // The Join loop is not wrapped per thread. The first failing Join ends
                         // this test through the test-level catch.
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -226,7 +219,7 @@ namespace ObvoVik
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
                         // The same formula as the first test. A rating of 1000 here means each
                         // thread's share took one second.
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_1, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -244,11 +237,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -259,7 +249,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -270,7 +260,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -278,7 +268,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_2, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -296,11 +286,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -311,7 +298,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -322,7 +309,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -330,7 +317,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_3, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -348,11 +335,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -363,7 +347,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -374,7 +358,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -382,7 +366,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_4, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -401,11 +385,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -416,7 +397,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -427,7 +408,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -435,7 +416,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_5, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -482,7 +463,7 @@ namespace ObvoVik
 
             // The CACHE branch repeats the CPU structure with DC007 to DC012, the CACHE labels and
             // bars, and totalProgressBar1.
-            if (OpCACHE.Checked == true)
+            if (OpCACHE.Checked)
             {
                 OpAll.Enabled = false;
                 OpCPU.Enabled = false;
@@ -543,11 +524,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -558,7 +536,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -569,7 +547,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -581,7 +559,7 @@ namespace ObvoVik
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
                         // 1000.0 / (seconds / threads). For example, 2 threads in 1.0 s give
                         // 1000.0 / 0.5 = 2000.0.
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         // CACHE_0 gets the first CACHE rating. The mean below reads it back from
                         // this text.
                         SetLabelFromThread(CACHE_0, Convert.ToString(Math.Round(dec_spec_value, 1)));
@@ -601,11 +579,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -616,7 +591,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -627,7 +602,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -635,7 +610,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_1, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -652,11 +627,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -667,7 +639,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -678,7 +650,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -686,7 +658,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_2, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -703,11 +675,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -718,7 +687,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -729,7 +698,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -737,7 +706,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_3, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -754,11 +723,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -769,7 +735,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -780,7 +746,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -788,7 +754,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_4, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -805,11 +771,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -820,7 +783,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -831,7 +794,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -839,7 +802,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_5, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -884,7 +847,7 @@ namespace ObvoVik
 
             // The PI branch uses DC013 to DC018, the PI labels and bars, totalProgressBar2, and a
             // 750 ms reference.
-            if (OpPI.Checked == true)
+            if (OpPI.Checked)
             {
                 OpAll.Enabled = false;
                 OpCPU.Enabled = false;
@@ -943,11 +906,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -958,7 +918,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -969,7 +929,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -978,7 +938,7 @@ namespace ObvoVik
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
                         // With the 750 reference, 2 threads in 1.5 s give 750.0 / 0.75 = 1000.0.
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         // PI_0 carries the first PI rating into the mean below.
                         SetLabelFromThread(PI_0, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
@@ -996,11 +956,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1011,7 +968,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1022,7 +979,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -1030,7 +987,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_1, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -1047,11 +1004,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1062,7 +1016,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1073,7 +1027,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -1081,7 +1035,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_2, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -1098,11 +1052,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1113,7 +1064,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1124,7 +1075,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -1132,7 +1083,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_3, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -1149,11 +1100,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1164,7 +1112,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1175,7 +1123,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -1183,7 +1131,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_4, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -1200,11 +1148,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1215,7 +1160,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -1226,7 +1171,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -1234,7 +1179,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_5, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -1278,7 +1223,7 @@ namespace ObvoVik
 
             // The SIN branch uses DC019 to DC024, the SIN labels and bars, totalProgressBar3, and
             // a 600 ms reference.
-            if (OpSIN.Checked == true)
+            if (OpSIN.Checked)
             {
                 OpAll.Enabled = false;
                 OpCPU.Enabled = false;
@@ -1343,8 +1288,7 @@ namespace ObvoVik
                         // progress maximums set from the earlier read would differ.
                         int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1397,8 +1341,7 @@ namespace ObvoVik
                         // caught by this test's catch, and SIN_1 keeps its text.
                         int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1448,8 +1391,7 @@ namespace ObvoVik
 
                         int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1499,8 +1441,7 @@ namespace ObvoVik
 
                         int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1550,8 +1491,7 @@ namespace ObvoVik
 
                         int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1601,8 +1541,7 @@ namespace ObvoVik
 
                         int Anzahl = Convert.ToInt32(threadCountLabel.Text);
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1672,7 +1611,7 @@ namespace ObvoVik
 
             // The MEM branch uses DC025 to DC030, the MEM labels and bars, totalProgressBar4, a
             // 3000 ms reference, and one thread per test.
-            if (OpMEM.Checked == true)
+            if (OpMEM.Checked)
             {
                 OpAll.Enabled = false;
                 OpCPU.Enabled = false;
@@ -1737,8 +1676,7 @@ namespace ObvoVik
                         // on any memory test.
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1792,8 +1730,7 @@ namespace ObvoVik
                         // the other categories do.
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1843,8 +1780,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1894,8 +1830,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1945,8 +1880,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -1996,8 +1930,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -2067,7 +2000,7 @@ namespace ObvoVik
 
             // The All branch runs the five categories in sequence inside one outer try, then sums
             // their marks into Score.
-            if (OpAll.Checked == true)
+            if (OpAll.Checked)
             {
                 OpAll.Enabled = false;
                 OpCPU.Enabled = false;
@@ -2134,11 +2067,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2149,7 +2079,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2160,7 +2090,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2170,7 +2100,7 @@ namespace ObvoVik
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
                         // CPU in the combined run uses referenz_uhrzeit_1 = 1000, matching the CPU
                         // branch.
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_0, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2187,11 +2117,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2202,7 +2129,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2213,7 +2140,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2221,7 +2148,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_1, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2238,11 +2165,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2253,7 +2177,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2264,7 +2188,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2272,7 +2196,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_2, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2289,11 +2213,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2304,7 +2225,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2315,7 +2236,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2323,7 +2244,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_3, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2340,11 +2261,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2355,7 +2273,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2366,7 +2284,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2374,7 +2292,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_4, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2391,11 +2309,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2406,7 +2321,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2417,7 +2332,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2425,7 +2340,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_1 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CPU_5, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2496,11 +2411,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2511,7 +2423,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2522,7 +2434,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2532,7 +2444,7 @@ namespace ObvoVik
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
                         // CACHE uses referenz_uhrzeit_2 here, which holds 1000 like
                         // referenz_uhrzeit_1 in the CACHE branch.
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         // CACHE_0 gets the first CACHE rating of the combined run.
                         SetLabelFromThread(CACHE_0, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
@@ -2550,11 +2462,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2565,7 +2474,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2576,7 +2485,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2584,7 +2493,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_1, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2601,11 +2510,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2616,7 +2522,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2627,7 +2533,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2635,7 +2541,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_2, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2652,11 +2558,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2667,7 +2570,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2678,7 +2581,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2686,7 +2589,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_3, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2703,11 +2606,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2718,7 +2618,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2729,7 +2629,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2737,7 +2637,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_4, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2754,11 +2654,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2769,7 +2666,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2780,7 +2677,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2788,7 +2685,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_2 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(CACHE_5, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2854,11 +2751,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2869,7 +2763,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2880,7 +2774,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2890,7 +2784,7 @@ namespace ObvoVik
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
                         // PI uses referenz_uhrzeit_3 here (750), while the PI branch names the
                         // same value referenz_uhrzeit_2.
-                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_0, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2907,11 +2801,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2922,7 +2813,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2933,7 +2824,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2941,7 +2832,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_1, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -2958,11 +2849,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2973,7 +2861,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -2984,7 +2872,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -2992,7 +2880,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_2, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3009,11 +2897,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3024,7 +2909,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3035,7 +2920,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3043,7 +2928,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_3, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3060,11 +2945,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3075,7 +2957,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3086,7 +2968,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3094,7 +2976,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_4, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3111,11 +2993,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3126,7 +3005,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3137,7 +3016,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3145,7 +3024,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_3 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(PI_5, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3208,11 +3087,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3223,7 +3099,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3234,7 +3110,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3245,7 +3121,7 @@ namespace ObvoVik
                         // SIN uses referenz_uhrzeit_4 here (600), while the SIN branch names it
                         // referenz_uhrzeit_3. Unlike that branch, the thread count here comes from
                         // anzahl.
-                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(SIN_0, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3262,11 +3138,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3277,7 +3150,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3288,7 +3161,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3296,7 +3169,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(SIN_1, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3313,11 +3186,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3328,7 +3198,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3339,7 +3209,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3347,7 +3217,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(SIN_2, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3364,11 +3234,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3379,7 +3246,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3390,7 +3257,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3398,7 +3265,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(SIN_3, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3415,11 +3282,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3430,7 +3294,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3441,7 +3305,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3449,7 +3313,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(SIN_4, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3466,11 +3330,8 @@ namespace ObvoVik
                         sw.Reset();
                         sw.Start();
 
-                        int Anzahl = anzahl;
-
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
-                        for (int i = 0; i < Anzahl; i++)
+                        Thread[] Thread_Array_1 = new Thread[anzahl];
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3481,7 +3342,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             try
                             {
@@ -3492,7 +3353,7 @@ namespace ObvoVik
                             }
                         }
 
-                        for (int i = 0; i < Anzahl; i++)
+                        for (int i = 0; i < anzahl; i++)
                         {
                             Thread_Array_1[i].Join();
                         }
@@ -3500,7 +3361,7 @@ namespace ObvoVik
                         sw.Stop();
                         long elapsedTime = sw.ElapsedMilliseconds;
                         double elapsedTimeSecond = Math.Round(elapsedTime / 1000.0, 1);
-                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / Anzahl);
+                        double dec_spec_value = referenz_uhrzeit_4 / (elapsedTimeSecond / anzahl);
                         SetLabelFromThread(SIN_5, Convert.ToString(Math.Round(dec_spec_value, 1)));
                     }
                     catch (Exception ex)
@@ -3566,8 +3427,7 @@ namespace ObvoVik
                         // One thread, as in the MEM branch, so the rating is 3000.0 / seconds.
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -3618,8 +3478,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -3668,8 +3527,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -3718,8 +3576,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -3768,8 +3625,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -3818,8 +3674,7 @@ namespace ObvoVik
 
                         int Anzahl = 1;
 
-                        Thread[] Thread_Array_1;
-                        Thread_Array_1 = new Thread[Anzahl];
+                        Thread[] Thread_Array_1 = new Thread[Anzahl];
                         for (int i = 0; i < Anzahl; i++)
                         {
                             try
@@ -3901,10 +3756,9 @@ namespace ObvoVik
                 // give 5867. Adding or dropping a category therefore shifts the scale of every
                 // overall score.
                 double Sum_Mark = CPU_Mark_Value + CACHE_Mark_Value + PI_Mark_Value + SIN_Mark_Value + MEM_Mark_Value;
-                double final_Mark = Sum_Mark;
                 // The sum is rounded to a whole number for the Score label. The inputs are already
                 // whole numbers, so the rounding does not change it.
-                SetLabelAndToolStripMenuItemFromThread(Score, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(final_Mark, 0)));
+                SetLabelAndToolStripMenuItemFromThread(Score, sTARTToolStripMenuItem, screenshotToolStripMenuItem, Convert.ToString(Math.Round(Sum_Mark, 0)));
             }
         }
     }
