@@ -367,93 +367,71 @@ namespace ObvoVik
         {
             // The "all" option starts checked before the core list is built.
             OpAll.Checked = true;
-            int core;
             // ProcessorCount is the number of logical processors, which sets how many entries the
             // core list gets.
-            core = System.Environment.ProcessorCount;
+            int core = Environment.ProcessorCount;
             CoreSelect.Text = Convert.ToString(core);
             threadCountComboBox.Text = Convert.ToString(core);
             // CoreSelect.Text is used as the countdown value, and the list gets core, core-1, ...,
             // 1. With 4 cores the items are 4, 3, 2, 1, and CoreSelect is left at "0".
-            for (int i = 0; i < core;)
+            for (int i = 0; i < core; i++)
             {
-                int current;
-                current = Convert.ToInt32(CoreSelect.Text);
-                int next;
-                next = current - 1;
-                CoreSelect.Text = Convert.ToString(next);
+                int current = Convert.ToInt32(CoreSelect.Text);
+                CoreSelect.Text = Convert.ToString(current - 1);
                 threadCountComboBox.Items.Add(current);
-                i++;
             }
             // On a single-core machine the choice is fixed at 1 and the box is locked.
             if (core < 2)
             {
-                threadCountComboBox.Text = Convert.ToString(1);
+                threadCountComboBox.Text = "1";
                 threadCountComboBox.Enabled = false;
             }
-            double scoreValue = Convert.ToDouble(Score.Text);
-            if (scoreValue < 1)
+            if (Convert.ToDouble(Score.Text) < 1)
             {
                 screenshotToolStripMenuItem.Enabled = false;
             }
             // WMI reports Capacity in bytes, so two divisions by 1024 give MB: 4294967296 / 1024 /
             // 1024 = 4096. A null result from an empty slot converts to 0 rather than throwing, so
             // the slot shows "0".
-            double sec = Convert.ToDouble(ObvoVik.MainForm.MemoryMB1());
-            double MBytes = sec / 1024 / 1024;
-            memslot1.Text = Convert.ToString(MBytes);
-            double sec2 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB2());
-            double MBytes2 = sec2 / 1024 / 1024;
-            memslot2.Text = Convert.ToString(MBytes2);
-            double sec3 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB3());
-            double MBytes3 = sec3 / 1024 / 1024;
-            memslot3.Text = Convert.ToString(MBytes3);
-            double sec4 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB4());
-            double MBytes4 = sec4 / 1024 / 1024;
-            memslot4.Text = Convert.ToString(MBytes4);
-            double sec5 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB5());
-            double MBytes5 = sec5 / 1024 / 1024;
-            memslot5.Text = Convert.ToString(MBytes5);
-            double sec6 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB6());
-            double MBytes6 = sec6 / 1024 / 1024;
-            memslot6.Text = Convert.ToString(MBytes6);
-            double sec7 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB7());
-            double MBytes7 = sec7 / 1024 / 1024;
-            memslot7.Text = Convert.ToString(MBytes7);
-            double sec8 = Convert.ToDouble(ObvoVik.MainForm.MemoryMB8());
-            double MBytes8 = sec8 / 1024 / 1024;
-            memslot8.Text = Convert.ToString(MBytes8);
+            memslot1.Text = Convert.ToString(Convert.ToDouble(MemoryMB1()) / 1024 / 1024);
+            memslot2.Text = Convert.ToString(Convert.ToDouble(MemoryMB2()) / 1024 / 1024);
+            memslot3.Text = Convert.ToString(Convert.ToDouble(MemoryMB3()) / 1024 / 1024);
+            memslot4.Text = Convert.ToString(Convert.ToDouble(MemoryMB4()) / 1024 / 1024);
+            memslot5.Text = Convert.ToString(Convert.ToDouble(MemoryMB5()) / 1024 / 1024);
+            memslot6.Text = Convert.ToString(Convert.ToDouble(MemoryMB6()) / 1024 / 1024);
+            memslot7.Text = Convert.ToString(Convert.ToDouble(MemoryMB7()) / 1024 / 1024);
+            memslot8.Text = Convert.ToString(Convert.ToDouble(MemoryMB8()) / 1024 / 1024);
             // An empty slot text is replaced with "0" so the size comparisons below always see a
             // number.
-            if (!(memslot1.Text != ""))
+            if (memslot1.Text == "")
             {
                 memslot1.Text = "0";
             }
-            if (!(memslot2.Text != ""))
+            if (memslot2.Text == "")
             {
                 memslot2.Text = "0";
             }
-            if (!(memslot3.Text != ""))
+            if (memslot3.Text == "")
             {
                 memslot3.Text = "0";
             }
-            if (!(memslot4.Text != ""))
+            if (memslot4.Text == "")
             {
                 memslot4.Text = "0";
             }
-            if (!(memslot5.Text != ""))
+            if (memslot5.Text == "")
             {
                 memslot5.Text = "0";
             }
-            if (!(memslot6.Text != ""))
+            if (memslot6.Text == "")
             {
                 memslot6.Text = "0";
             }
-            if (!(memslot7.Text != ""))
+            if (memslot7.Text == "")
             {
                 memslot7.Text = "0";
             }
-            if (!(memslot8.Text != ""))
+            if (memslot8.Text == "")
             {
                 memslot8.Text = "0";
             }
@@ -463,396 +441,290 @@ namespace ObvoVik
             {
                 // The counter label must already hold a number before the first increment, because
                 // its current text is parsed and raised by one per matching slot.
-                double M256 = Convert.ToDouble(mem256.Text);
-                double M2561 = M256 + 1;
-                mem256.Text = Convert.ToString(M2561);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot2.Text == "256")
             {
-                double M256 = Convert.ToDouble(mem256.Text);
-                double M2561 = M256 + 1;
-                mem256.Text = Convert.ToString(M2561);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot3.Text == "256")
             {
-                double M256 = Convert.ToDouble(mem256.Text);
-                double M2561 = M256 + 1;
-                mem256.Text = Convert.ToString(M2561);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot4.Text == "256")
             {
-                double M256 = Convert.ToDouble(mem256.Text);
-                double M2561 = M256 + 1;
-                mem256.Text = Convert.ToString(M2561);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot5.Text == "256")
             {
-                double M256 = Convert.ToDouble(mem256.Text);
-                double M2561 = M256 + 1;
-                mem256.Text = Convert.ToString(M2561);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot6.Text == "256")
             {
-                double M256 = Convert.ToDouble(mem256.Text);
-                double M2561 = M256 + 1;
-                mem256.Text = Convert.ToString(M2561);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot7.Text == "256")
             {
-                double M256 = Convert.ToDouble(mem256.Text);
-                double M2561 = M256 + 1;
-                mem256.Text = Convert.ToString(M2561);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot8.Text == "256")
             {
-                double M256 = Convert.ToDouble(mem256.Text);
-                double M2561 = M256 + 1;
-                mem256.Text = Convert.ToString(M2561);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
 
             if (memslot1.Text == "512")
             {
-                double M512 = Convert.ToDouble(mem512.Text);
-                double M5121 = M512 + 1;
-                mem512.Text = Convert.ToString(M5121);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot2.Text == "512")
             {
-                double M512 = Convert.ToDouble(mem512.Text);
-                double M5121 = M512 + 1;
-                mem512.Text = Convert.ToString(M5121);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot3.Text == "512")
             {
-                double M512 = Convert.ToDouble(mem512.Text);
-                double M5121 = M512 + 1;
-                mem512.Text = Convert.ToString(M5121);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot4.Text == "512")
             {
-                double M512 = Convert.ToDouble(mem512.Text);
-                double M5121 = M512 + 1;
-                mem512.Text = Convert.ToString(M5121);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot5.Text == "512")
             {
-                double M512 = Convert.ToDouble(mem512.Text);
-                double M5121 = M512 + 1;
-                mem512.Text = Convert.ToString(M5121);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot6.Text == "512")
             {
-                double M512 = Convert.ToDouble(mem512.Text);
-                double M5121 = M512 + 1;
-                mem512.Text = Convert.ToString(M5121);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot7.Text == "512")
             {
-                double M512 = Convert.ToDouble(mem512.Text);
-                double M5121 = M512 + 1;
-                mem512.Text = Convert.ToString(M5121);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot8.Text == "512")
             {
-                double M512 = Convert.ToDouble(mem512.Text);
-                double M5121 = M512 + 1;
-                mem512.Text = Convert.ToString(M5121);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
 
 
             if (memslot1.Text == "1024")
             {
-                double m1024 = Convert.ToDouble(mem1024.Text);
-                double m10241 = m1024 + 1;
-                mem1024.Text = Convert.ToString(m10241);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot2.Text == "1024")
             {
-                double m1024 = Convert.ToDouble(mem1024.Text);
-                double m10241 = m1024 + 1;
-                mem1024.Text = Convert.ToString(m10241);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot3.Text == "1024")
             {
-                double m1024 = Convert.ToDouble(mem1024.Text);
-                double m10241 = m1024 + 1;
-                mem1024.Text = Convert.ToString(m10241);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot4.Text == "1024")
             {
-                double m1024 = Convert.ToDouble(mem1024.Text);
-                double m10241 = m1024 + 1;
-                mem1024.Text = Convert.ToString(m10241);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot5.Text == "1024")
             {
-                double m1024 = Convert.ToDouble(mem1024.Text);
-                double m10241 = m1024 + 1;
-                mem1024.Text = Convert.ToString(m10241);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot6.Text == "1024")
             {
-                double m1024 = Convert.ToDouble(mem1024.Text);
-                double m10241 = m1024 + 1;
-                mem1024.Text = Convert.ToString(m10241);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot7.Text == "1024")
             {
-                double m1024 = Convert.ToDouble(mem1024.Text);
-                double m10241 = m1024 + 1;
-                mem1024.Text = Convert.ToString(m10241);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot8.Text == "1024")
             {
-                double m1024 = Convert.ToDouble(mem1024.Text);
-                double m10241 = m1024 + 1;
-                mem1024.Text = Convert.ToString(m10241);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
 
             if (memslot1.Text == "2048")
             {
-                double m2048 = Convert.ToDouble(mem2048.Text);
-                double m20481 = m2048 + 1;
-                mem2048.Text = Convert.ToString(m20481);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot2.Text == "2048")
             {
-                double m2048 = Convert.ToDouble(mem2048.Text);
-                double m20481 = m2048 + 1;
-                mem2048.Text = Convert.ToString(m20481);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot3.Text == "2048")
             {
-                double m2048 = Convert.ToDouble(mem2048.Text);
-                double m20481 = m2048 + 1;
-                mem2048.Text = Convert.ToString(m20481);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot4.Text == "2048")
             {
-                double m2048 = Convert.ToDouble(mem2048.Text);
-                double m20481 = m2048 + 1;
-                mem2048.Text = Convert.ToString(m20481);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot5.Text == "2048")
             {
-                double m2048 = Convert.ToDouble(mem2048.Text);
-                double m20481 = m2048 + 1;
-                mem2048.Text = Convert.ToString(m20481);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot6.Text == "2048")
             {
-                double m2048 = Convert.ToDouble(mem2048.Text);
-                double m20481 = m2048 + 1;
-                mem2048.Text = Convert.ToString(m20481);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot7.Text == "2048")
             {
-                double m2048 = Convert.ToDouble(mem2048.Text);
-                double m20481 = m2048 + 1;
-                mem2048.Text = Convert.ToString(m20481);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot8.Text == "2048")
             {
-                double m2048 = Convert.ToDouble(mem2048.Text);
-                double m20481 = m2048 + 1;
-                mem2048.Text = Convert.ToString(m20481);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
 
             if (memslot1.Text == "4096")
             {
-                double m4096 = Convert.ToDouble(mem4096.Text);
-                double m40961 = m4096 + 1;
-                mem4096.Text = Convert.ToString(m40961);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot2.Text == "4096")
             {
-                double m4096 = Convert.ToDouble(mem4096.Text);
-                double m40961 = m4096 + 1;
-                mem4096.Text = Convert.ToString(m40961);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot3.Text == "4096")
             {
-                double m4096 = Convert.ToDouble(mem4096.Text);
-                double m40961 = m4096 + 1;
-                mem4096.Text = Convert.ToString(m40961);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot4.Text == "4096")
             {
-                double m4096 = Convert.ToDouble(mem4096.Text);
-                double m40961 = m4096 + 1;
-                mem4096.Text = Convert.ToString(m40961);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot5.Text == "4096")
             {
-                double m4096 = Convert.ToDouble(mem4096.Text);
-                double m40961 = m4096 + 1;
-                mem4096.Text = Convert.ToString(m40961);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot6.Text == "4096")
             {
-                double m4096 = Convert.ToDouble(mem4096.Text);
-                double m40961 = m4096 + 1;
-                mem4096.Text = Convert.ToString(m40961);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot7.Text == "4096")
             {
-                double m4096 = Convert.ToDouble(mem4096.Text);
-                double m40961 = m4096 + 1;
-                mem4096.Text = Convert.ToString(m40961);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot8.Text == "4096")
             {
-                double m4096 = Convert.ToDouble(mem4096.Text);
-                double m40961 = m4096 + 1;
-                mem4096.Text = Convert.ToString(m40961);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
 
             if (memslot1.Text == "8192")
             {
-                double m8192 = Convert.ToDouble(mem8192.Text);
-                double m81921 = m8192 + 1;
-                mem8192.Text = Convert.ToString(m81921);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot2.Text == "8192")
             {
-                double m8192 = Convert.ToDouble(mem8192.Text);
-                double m81921 = m8192 + 1;
-                mem8192.Text = Convert.ToString(m81921);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot3.Text == "8192")
             {
-                double m8192 = Convert.ToDouble(mem8192.Text);
-                double m81921 = m8192 + 1;
-                mem8192.Text = Convert.ToString(m81921);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot4.Text == "8192")
             {
-                double m8192 = Convert.ToDouble(mem8192.Text);
-                double m81921 = m8192 + 1;
-                mem8192.Text = Convert.ToString(m81921);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot5.Text == "8192")
             {
-                double m8192 = Convert.ToDouble(mem8192.Text);
-                double m81921 = m8192 + 1;
-                mem8192.Text = Convert.ToString(m81921);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot6.Text == "8192")
             {
-                double m8192 = Convert.ToDouble(mem8192.Text);
-                double m81921 = m8192 + 1;
-                mem8192.Text = Convert.ToString(m81921);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot7.Text == "8192")
             {
-                double m8192 = Convert.ToDouble(mem8192.Text);
-                double m81921 = m8192 + 1;
-                mem8192.Text = Convert.ToString(m81921);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot8.Text == "8192")
             {
-                double m8192 = Convert.ToDouble(mem8192.Text);
-                double m81921 = m8192 + 1;
-                mem8192.Text = Convert.ToString(m81921);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
 
             // An empty slot returns null. Setting a control's Text to null reads back as an empty
             // string, which the checks below turn into "No".
-            memspeed1.Text = ObvoVik.MainForm.MemorySpeed1();
-            memspeed2.Text = ObvoVik.MainForm.MemorySpeed2();
-            memspeed3.Text = ObvoVik.MainForm.MemorySpeed3();
-            memspeed4.Text = ObvoVik.MainForm.MemorySpeed4();
-            memspeed5.Text = ObvoVik.MainForm.MemorySpeed5();
-            memspeed6.Text = ObvoVik.MainForm.MemorySpeed6();
-            memspeed7.Text = ObvoVik.MainForm.MemorySpeed7();
-            memspeed8.Text = ObvoVik.MainForm.MemorySpeed8();
+            memspeed1.Text = MemorySpeed1();
+            memspeed2.Text = MemorySpeed2();
+            memspeed3.Text = MemorySpeed3();
+            memspeed4.Text = MemorySpeed4();
+            memspeed5.Text = MemorySpeed5();
+            memspeed6.Text = MemorySpeed6();
+            memspeed7.Text = MemorySpeed7();
+            memspeed8.Text = MemorySpeed8();
             // "No" marks a slot with no reported speed. The chain below uses it to skip that slot.
-            if (!(memspeed1.Text != ""))
+            if (memspeed1.Text == "")
             {
                 memspeed1.Text = "No";
             }
-            if (!(memspeed2.Text != ""))
+            if (memspeed2.Text == "")
             {
                 memspeed2.Text = "No";
             }
-            if (!(memspeed3.Text != ""))
+            if (memspeed3.Text == "")
             {
                 memspeed3.Text = "No";
             }
-            if (!(memspeed4.Text != ""))
+            if (memspeed4.Text == "")
             {
                 memspeed4.Text = "No";
             }
-            if (!(memspeed5.Text != ""))
+            if (memspeed5.Text == "")
             {
                 memspeed5.Text = "No";
             }
-            if (!(memspeed6.Text != ""))
+            if (memspeed6.Text == "")
             {
                 memspeed6.Text = "No";
             }
-            if (!(memspeed7.Text != ""))
+            if (memspeed7.Text == "")
             {
                 memspeed7.Text = "No";
             }
-            if (!(memspeed8.Text != ""))
+            if (memspeed8.Text == "")
             {
                 memspeed8.Text = "No";
             }
             // Each bucket with a nonzero count adds to Memory.Text, smallest size first. For
             // example, two 4096 MB modules give "2x 4096MB ". Memory.Text is appended to, not
             // replaced, so whatever it holds beforehand stays in front.
-            double t256 = Convert.ToDouble(mem256.Text);
-            if (t256 > 0)
+            if (Convert.ToDouble(mem256.Text) > 0)
             {
                 Memory.Text += mem256.Text + "x 256MB ";
             }
-            double t512 = Convert.ToDouble(mem512.Text);
-            if (t512 > 0)
+            if (Convert.ToDouble(mem512.Text) > 0)
             {
                 Memory.Text += mem512.Text + "x 512MB ";
             }
-            double t1024 = Convert.ToDouble(mem1024.Text);
-            if (t1024 > 0)
+            if (Convert.ToDouble(mem1024.Text) > 0)
             {
                 Memory.Text += mem1024.Text + "x 1024MB ";
             }
-            double t2048 = Convert.ToDouble(mem2048.Text);
-            if (t2048 > 0)
+            if (Convert.ToDouble(mem2048.Text) > 0)
             {
                 Memory.Text += mem2048.Text + "x 2048MB ";
             }
-            double t4096 = Convert.ToDouble(mem4096.Text);
-            if (t4096 > 0)
+            if (Convert.ToDouble(mem4096.Text) > 0)
             {
                 Memory.Text += mem4096.Text + "x 4096MB ";
             }
-            double t8192 = Convert.ToDouble(mem8192.Text);
-            if (t8192 > 0)
+            if (Convert.ToDouble(mem8192.Text) > 0)
             {
                 Memory.Text += mem8192.Text + "x 8192MB ";
             }
             // Only one speed is appended: the first slot, in order 1 to 8, whose speed is not
             // "No". If every slot reads "No", the summary gets no "@" part.
-            if (!(memspeed1.Text != "No"))
+            if (memspeed1.Text == "No")
             {
-                if (!(memspeed2.Text != "No"))
+                if (memspeed2.Text == "No")
                 {
-                    if (!(memspeed3.Text != "No"))
+                    if (memspeed3.Text == "No")
                     {
-                        if (!(memspeed4.Text != "No"))
+                        if (memspeed4.Text == "No")
                         {
-                            if (!(memspeed5.Text != "No"))
+                            if (memspeed5.Text == "No")
                             {
-                                if (!(memspeed6.Text != "No"))
+                                if (memspeed6.Text == "No")
                                 {
-                                    if (!(memspeed7.Text != "No"))
+                                    if (memspeed7.Text == "No")
                                     {
-                                        if (!(memspeed8.Text != "No"))
-                                        {
-                                            ;
-                                        }
-                                        else
+                                        if (memspeed8.Text != "No")
                                         {
                                             Memory.Text += "@ " + memspeed8.Text;
                                         }
@@ -898,12 +770,12 @@ namespace ObvoVik
             string mhz = rk.GetValue("~MHz").ToString();
             rk.Close();
             // OS() and OSBIT() are joined with a single space.
-            OS_name.Text = Convert.ToString(ObvoVik.MainForm.OS() + " " + ObvoVik.MainForm.OSBIT());
-            CPU_name.Text = Convert.ToString(ObvoVik.MainForm.CPUName());
-            CORE_name.Text = Convert.ToString(ObvoVik.MainForm.Cores());
-            THREAD_name.Text = Convert.ToString(ObvoVik.MainForm.Threads());
+            OS_name.Text = OS() + " " + OSBIT();
+            CPU_name.Text = CPUName();
+            CORE_name.Text = Cores();
+            THREAD_name.Text = Threads();
             // The MHz value is shown as read from the registry, with " Mhz" added.
-            SPEED_name.Text = Convert.ToString(mhz + " Mhz");
+            SPEED_name.Text = mhz + " Mhz";
         }
 
         private static long momentanterFortschritt = 0;

@@ -371,7 +371,7 @@ namespace ObvoVik
 
             // Logical processor count as seen by the runtime. This also sets the largest entry in
             // the core picker.
-            int CoreNum = (System.Environment.ProcessorCount);
+            int CoreNum = Environment.ProcessorCount;
             CoreSelect.Text = Convert.ToString(CoreNum);
             threadCountComboBox.Text = Convert.ToString(CoreNum);
             // Fills the picker in descending order using CoreSelect as a countdown. With 4
@@ -381,78 +381,32 @@ namespace ObvoVik
                 // T1 is read back from the label on each pass, so the label must hold a plain
                 // integer before the loop starts.
                 int T1 = Convert.ToInt32(CoreSelect.Text);
-                int C2 = T1 - 1;
-                string NEWCORE = Convert.ToString(C2);
-                CoreSelect.Text = NEWCORE;
+                CoreSelect.Text = Convert.ToString(T1 - 1);
                 threadCountComboBox.Items.Add(T1);
             }
             // With a single processor there is nothing to choose, so the picker is fixed at 1 and
             // disabled.
             if (CoreNum < 2)
             {
-                threadCountComboBox.Text = Convert.ToString(1);
+                threadCountComboBox.Text = "1";
                 threadCountComboBox.Enabled = false;
             }
 
-            double DSCore = Convert.ToDouble(Score.Text);
-            if (DSCore < 1)
+            if (Convert.ToDouble(Score.Text) < 1)
             {
                 screenshotToolStripMenuItem.Enabled = false;
             }
 
-            double MEM1;
             // Capacity comes in bytes. Dividing by 1024 twice gives MB, for example 4294967296 /
             // 1048576 = 4096. A null from an empty slot becomes 0.
-            MEM1 = Convert.ToDouble(MemoryMB1());
-            double MEM2;
-            MEM2 = MEM1 / 1024 / 1024;
-            memslot1.Text = Convert.ToString(MEM2);
-
-            double MEM3;
-            MEM3 = Convert.ToDouble(MemoryMB2());
-            double MEM4;
-            MEM4 = MEM3 / 1024 / 1024;
-            memslot2.Text = Convert.ToString(MEM4);
-
-            double MEM5;
-            MEM5 = Convert.ToDouble(MemoryMB3());
-            double MEM6;
-            MEM6 = MEM5 / 1024 / 1024;
-            memslot3.Text = Convert.ToString(MEM6);
-
-            double MEM7;
-            MEM7 = Convert.ToDouble(MemoryMB4());
-            double MEM8;
-            MEM8 = MEM7 / 1024 / 1024;
-            memslot4.Text = Convert.ToString(MEM8);
-
-            double MEM9;
-            MEM9 = Convert.ToDouble(MemoryMB5());
-            double MEM10;
-            MEM10 = MEM9 / 1024 / 1024;
-            memslot5.Text = Convert.ToString(MEM10);
-
-            double MEM11;
-            MEM11 = Convert.ToDouble(MemoryMB6());
-            double MEM12;
-            MEM12 = MEM11 / 1024 / 1024;
-            memslot6.Text = Convert.ToString(MEM12);
-
-            //7
-
-            double MEM13;
-            MEM13 = Convert.ToDouble(MemoryMB7());
-            double MEM14;
-            MEM14 = MEM13 / 1024 / 1024;
-            memslot7.Text = Convert.ToString(MEM14);
-
-            //8
-
-            double MEM15;
-            MEM15 = Convert.ToDouble(MemoryMB8());
-            double MEM16;
-            MEM16 = MEM15 / 1024 / 1024;
-            memslot8.Text = Convert.ToString(MEM16);
+            memslot1.Text = Convert.ToString(Convert.ToDouble(MemoryMB1()) / 1024 / 1024);
+            memslot2.Text = Convert.ToString(Convert.ToDouble(MemoryMB2()) / 1024 / 1024);
+            memslot3.Text = Convert.ToString(Convert.ToDouble(MemoryMB3()) / 1024 / 1024);
+            memslot4.Text = Convert.ToString(Convert.ToDouble(MemoryMB4()) / 1024 / 1024);
+            memslot5.Text = Convert.ToString(Convert.ToDouble(MemoryMB5()) / 1024 / 1024);
+            memslot6.Text = Convert.ToString(Convert.ToDouble(MemoryMB6()) / 1024 / 1024);
+            memslot7.Text = Convert.ToString(Convert.ToDouble(MemoryMB7()) / 1024 / 1024);
+            memslot8.Text = Convert.ToString(Convert.ToDouble(MemoryMB8()) / 1024 / 1024);
 
             // Empty slots are normalised to "0" so that none of the size checks below match them.
             if (memslot1.Text == "")
@@ -497,101 +451,69 @@ namespace ObvoVik
             {
                 // Each counter label is a running total kept as text. It must start as a number so
                 // it can be parsed and increased by one for each matching slot.
-                double MEM17 = Convert.ToDouble(mem256.Text);
-                double MEM18 = MEM17 + 1;
-                mem256.Text = Convert.ToString(MEM18);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot2.Text == "256")
             {
-                double MEM17 = Convert.ToDouble(mem256.Text);
-                double MEM18 = MEM17 + 1;
-                mem256.Text = Convert.ToString(MEM18);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot3.Text == "256")
             {
-                double MEM17 = Convert.ToDouble(mem256.Text);
-                double MEM18 = MEM17 + 1;
-                mem256.Text = Convert.ToString(MEM18);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot4.Text == "256")
             {
-                double MEM17 = Convert.ToDouble(mem256.Text);
-                double MEM18 = MEM17 + 1;
-                mem256.Text = Convert.ToString(MEM18);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot5.Text == "256")
             {
-                double MEM17 = Convert.ToDouble(mem256.Text);
-                double MEM18 = MEM17 + 1;
-                mem256.Text = Convert.ToString(MEM18);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot6.Text == "256")
             {
-                double MEM17 = Convert.ToDouble(mem256.Text);
-                double MEM18 = MEM17 + 1;
-                mem256.Text = Convert.ToString(MEM18);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot7.Text == "256")
             {
-                double MEM17 = Convert.ToDouble(mem256.Text);
-                double MEM18 = MEM17 + 1;
-                mem256.Text = Convert.ToString(MEM18);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }
             if (memslot8.Text == "256")
             {
-                double MEM17 = Convert.ToDouble(mem256.Text);
-                double MEM18 = MEM17 + 1;
-                mem256.Text = Convert.ToString(MEM18);
+                mem256.Text = Convert.ToString(Convert.ToDouble(mem256.Text) + 1);
             }//256MB
 
             // Same tally as above, for 512 MB modules.
             if (memslot1.Text == "512")
             {
-                double MEMC = Convert.ToDouble(mem512.Text);
-                double MEMD = MEMC + 1;
-                mem512.Text = Convert.ToString(MEMD);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot2.Text == "512")
             {
-                double MEMC = Convert.ToDouble(mem512.Text);
-                double MEMD = MEMC + 1;
-                mem512.Text = Convert.ToString(MEMD);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot3.Text == "512")
             {
-                double MEMC = Convert.ToDouble(mem512.Text);
-                double MEMD = MEMC + 1;
-                mem512.Text = Convert.ToString(MEMD);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot4.Text == "512")
             {
-                double MEMC = Convert.ToDouble(mem512.Text);
-                double MEMD = MEMC + 1;
-                mem512.Text = Convert.ToString(MEMD);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot5.Text == "512")
             {
-                double MEMC = Convert.ToDouble(mem512.Text);
-                double MEMD = MEMC + 1;
-                mem512.Text = Convert.ToString(MEMD);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot6.Text == "512")
             {
-                double MEMC = Convert.ToDouble(mem512.Text);
-                double MEMD = MEMC + 1;
-                mem512.Text = Convert.ToString(MEMD);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot7.Text == "512")
             {
-                double MEMC = Convert.ToDouble(mem512.Text);
-                double MEMD = MEMC + 1;
-                mem512.Text = Convert.ToString(MEMD);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }
             if (memslot8.Text == "512")
             {
-                double MEMC = Convert.ToDouble(mem512.Text);
-                double MEMD = MEMC + 1;
-                mem512.Text = Convert.ToString(MEMD);
+                mem512.Text = Convert.ToString(Convert.ToDouble(mem512.Text) + 1);
             }//512MB
 
 
@@ -599,201 +521,137 @@ namespace ObvoVik
             // Same tally, for 1024 MB modules.
             if (memslot1.Text == "1024")
             {
-                double MEME = Convert.ToDouble(mem1024.Text);
-                double MEMF = MEME + 1;
-                mem1024.Text = Convert.ToString(MEMF);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot2.Text == "1024")
             {
-                double MEME = Convert.ToDouble(mem1024.Text);
-                double MEMF = MEME + 1;
-                mem1024.Text = Convert.ToString(MEMF);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot3.Text == "1024")
             {
-                double MEME = Convert.ToDouble(mem1024.Text);
-                double MEMF = MEME + 1;
-                mem1024.Text = Convert.ToString(MEMF);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot4.Text == "1024")
             {
-                double MEME = Convert.ToDouble(mem1024.Text);
-                double MEMF = MEME + 1;
-                mem1024.Text = Convert.ToString(MEMF);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot5.Text == "1024")
             {
-                double MEME = Convert.ToDouble(mem1024.Text);
-                double MEMF = MEME + 1;
-                mem1024.Text = Convert.ToString(MEMF);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot6.Text == "1024")
             {
-                double MEME = Convert.ToDouble(mem1024.Text);
-                double MEMF = MEME + 1;
-                mem1024.Text = Convert.ToString(MEMF);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot7.Text == "1024")
             {
-                double MEME = Convert.ToDouble(mem1024.Text);
-                double MEMF = MEME + 1;
-                mem1024.Text = Convert.ToString(MEMF);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }
             if (memslot8.Text == "1024")
             {
-                double MEME = Convert.ToDouble(mem1024.Text);
-                double MEMF = MEME + 1;
-                mem1024.Text = Convert.ToString(MEMF);
+                mem1024.Text = Convert.ToString(Convert.ToDouble(mem1024.Text) + 1);
             }//1024MB
 
             // Same tally, for 2048 MB modules.
             if (memslot1.Text == "2048")
             {
-                double MEMG = Convert.ToDouble(mem2048.Text);
-                double MEMH = MEMG + 1;
-                mem2048.Text = Convert.ToString(MEMH);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot2.Text == "2048")
             {
-                double MEMG = Convert.ToDouble(mem2048.Text);
-                double MEMH = MEMG + 1;
-                mem2048.Text = Convert.ToString(MEMH);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot3.Text == "2048")
             {
-                double MEMG = Convert.ToDouble(mem2048.Text);
-                double MEMH = MEMG + 1;
-                mem2048.Text = Convert.ToString(MEMH);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot4.Text == "2048")
             {
-                double MEMG = Convert.ToDouble(mem2048.Text);
-                double MEMH = MEMG + 1;
-                mem2048.Text = Convert.ToString(MEMH);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot5.Text == "2048")
             {
-                double MEMG = Convert.ToDouble(mem2048.Text);
-                double MEMH = MEMG + 1;
-                mem2048.Text = Convert.ToString(MEMH);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot6.Text == "2048")
             {
-                double MEMG = Convert.ToDouble(mem2048.Text);
-                double MEMH = MEMG + 1;
-                mem2048.Text = Convert.ToString(MEMH);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot7.Text == "2048")
             {
-                double MEMG = Convert.ToDouble(mem2048.Text);
-                double MEMH = MEMG + 1;
-                mem2048.Text = Convert.ToString(MEMH);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }
             if (memslot8.Text == "2048")
             {
-                double MEMG = Convert.ToDouble(mem2048.Text);
-                double MEMH = MEMG + 1;
-                mem2048.Text = Convert.ToString(MEMH);
+                mem2048.Text = Convert.ToString(Convert.ToDouble(mem2048.Text) + 1);
             }//2048
 
              // Same tally, for 4096 MB modules.
              if (memslot1.Text == "4096")
             {
-                double MEMG = Convert.ToDouble(mem4096.Text);
-                double MEMH = MEMG + 1;
-                mem4096.Text = Convert.ToString(MEMH);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot2.Text == "4096")
             {
-                double MEMG = Convert.ToDouble(mem4096.Text);
-                double MEMH = MEMG + 1;
-                mem4096.Text = Convert.ToString(MEMH);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot3.Text == "4096")
             {
-                double MEMG = Convert.ToDouble(mem4096.Text);
-                double MEMH = MEMG + 1;
-                mem4096.Text = Convert.ToString(MEMH);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot4.Text == "4096")
             {
-                double MEMG = Convert.ToDouble(mem4096.Text);
-                double MEMH = MEMG + 1;
-                mem4096.Text = Convert.ToString(MEMH);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot5.Text == "4096")
             {
-                double MEMG = Convert.ToDouble(mem4096.Text);
-                double MEMH = MEMG + 1;
-                mem4096.Text = Convert.ToString(MEMH);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot6.Text == "4096")
             {
-                double MEMG = Convert.ToDouble(mem4096.Text);
-                double MEMH = MEMG + 1;
-                mem4096.Text = Convert.ToString(MEMH);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot7.Text == "4096")
             {
-                double MEMG = Convert.ToDouble(mem4096.Text);
-                double MEMH = MEMG + 1;
-                mem4096.Text = Convert.ToString(MEMH);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }
             if (memslot8.Text == "4096")
             {
-                double MEMG = Convert.ToDouble(mem4096.Text);
-                double MEMH = MEMG + 1;
-                mem4096.Text = Convert.ToString(MEMH);
+                mem4096.Text = Convert.ToString(Convert.ToDouble(mem4096.Text) + 1);
             }//MEM4096
 
             // Same tally, for 8192 MB modules.
             if (memslot1.Text == "8192")
             {
-                double MEMI = Convert.ToDouble(mem8192.Text);
-                double MEMJ = MEMI + 1;
-                mem8192.Text = Convert.ToString(MEMJ);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot2.Text == "8192")
             {
-                double MEMI = Convert.ToDouble(mem8192.Text);
-                double MEMJ = MEMI + 1;
-                mem8192.Text = Convert.ToString(MEMJ);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot3.Text == "8192")
             {
-                double MEMI = Convert.ToDouble(mem8192.Text);
-                double MEMJ = MEMI + 1;
-                mem8192.Text = Convert.ToString(MEMJ);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot4.Text == "8192")
             {
-                double MEMI = Convert.ToDouble(mem8192.Text);
-                double MEMJ = MEMI + 1;
-                mem8192.Text = Convert.ToString(MEMJ);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot5.Text == "8192")
             {
-                double MEMI = Convert.ToDouble(mem8192.Text);
-                double MEMJ = MEMI + 1;
-                mem8192.Text = Convert.ToString(MEMJ);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot6.Text == "8192")
             {
-                double MEMI = Convert.ToDouble(mem8192.Text);
-                double MEMJ = MEMI + 1;
-                mem8192.Text = Convert.ToString(MEMJ);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot7.Text == "8192")
             {
-                double MEMI = Convert.ToDouble(mem8192.Text);
-                double MEMJ = MEMI + 1;
-                mem8192.Text = Convert.ToString(MEMJ);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }
             if (memslot8.Text == "8192")
             {
-                double MEMI = Convert.ToDouble(mem8192.Text);
-                double MEMJ = MEMI + 1;
-                mem8192.Text = Convert.ToString(MEMJ);
+                mem8192.Text = Convert.ToString(Convert.ToDouble(mem8192.Text) + 1);
             }//MEM8192
 
             // A null from an empty slot makes the label's Text read back as an empty string. That
@@ -844,35 +702,29 @@ namespace ObvoVik
 
             // Builds the summary one size at a time, from the smallest up, and skips sizes with a
             // count of 0. Two 4096 MB modules give "2x 4096MB ".
-            double MEMK = Convert.ToDouble(mem256.Text);
-            if (MEMK > 0)
+            if (Convert.ToDouble(mem256.Text) > 0)
             {
                 Memory.Text = Memory.Text + mem256.Text + "x 256MB ";
             }
-            double MEML = Convert.ToDouble(mem512.Text);
-            if (MEML > 0)
+            if (Convert.ToDouble(mem512.Text) > 0)
             {
                 Memory.Text = Memory.Text + mem512.Text + "x 512MB ";
             }
-            double MEMM = Convert.ToDouble(mem1024.Text);
-            if (MEMM > 0)
+            if (Convert.ToDouble(mem1024.Text) > 0)
             {
                 Memory.Text = Memory.Text + mem1024.Text + "x 1024MB ";
             }
-            double MEMN = Convert.ToDouble(mem2048.Text);
-            if (MEMN > 0)
+            if (Convert.ToDouble(mem2048.Text) > 0)
             {
                 Memory.Text = Memory.Text + mem2048.Text + "x 2048MB ";
             }
 
-            double MEMO = Convert.ToDouble(mem4096.Text);
-            if (MEMO > 0)
+            if (Convert.ToDouble(mem4096.Text) > 0)
             {
                 Memory.Text = Memory.Text + mem4096.Text + "x 4096MB ";
             }
 
-            double MEMP = Convert.ToDouble(mem8192.Text);
-            if (MEMP > 0)
+            if (Convert.ToDouble(mem8192.Text) > 0)
             {
                 Memory.Text = Memory.Text + mem8192.Text + "x 8192MB ";
             }
@@ -947,11 +799,11 @@ namespace ObvoVik
             string value = Key.GetValue("~MHz").ToString();
             Key.Close();
             // The system information labels are filled last, after all memory work is done.
-            OS_name.Text = Convert.ToString(OS() + " " + OSBIT());
-            CPU_name.Text = Convert.ToString(CPUName());
-            CORE_name.Text = Convert.ToString(Cores());
-            THREAD_name.Text = Convert.ToString(Threads());
-            SPEED_name.Text = Convert.ToString(value + " Mhz");
+            OS_name.Text = OS() + " " + OSBIT();
+            CPU_name.Text = CPUName();
+            CORE_name.Text = Cores();
+            THREAD_name.Text = Threads();
+            SPEED_name.Text = value + " Mhz";
 
         }//END OF MAINFORM LOADING
     }
