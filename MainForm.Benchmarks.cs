@@ -22,16 +22,14 @@ namespace ObvoVik
                 double pi = 1;
                 bool positiv = true;
 
-                double start = 603000 * (1 + i);
+                double end = 603000 * (1 + i);
 
-                double end = start;
                 double berechnung = 0;
-                double liste = end;
 
                 // The terms alternate in sign, starting with -1/3 after the initial 1. Only the
                 // first round starts at the true beginning of the series. For i > 0 the sum begins
                 // mid-series at 1 and is only a timing load.
-                for (double zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < liste; zwischenlösung += 2)
+                for (double zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < end; zwischenlösung += 2)
                 {
                     if (positiv)
                         pi -= 1 / zwischenlösung;
@@ -68,13 +66,11 @@ namespace ObvoVik
                 double pi = 1;
                 bool positiv = true;
 
-                double start = 603500 * (1 + i);
+                double end = 603500 * (1 + i);
 
-                double end = start;
                 double berechnung = 0;
-                double liste = end;
 
-                for (double zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < liste; zwischenlösung += 2)
+                for (double zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < end; zwischenlösung += 2)
                 {
                     if (positiv)
                         pi -= 1 / zwischenlösung;
@@ -103,16 +99,14 @@ namespace ObvoVik
             // and stay within range: at most 599,400,000 and 602,500,000.
             for (int i = 0; i < 1000; i++)
             {
-                int pi = Convert.ToInt32(1);
+                int pi = 1;
                 bool positiv = true;
 
-                int start = 602500 * (1 + i);
+                int end = 602500 * (1 + i);
 
-                int end = start;
                 int berechnung = 0;
-                int liste = end;
 
-                for (int zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < liste; zwischenlösung += 2)
+                for (int zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < end; zwischenlösung += 2)
                 {
                     // Convert.ToInt32 rounds the double quotient to the nearest integer. For every
                     // denominator from 3 upward, 1.0 / zwischenlösung is below 0.5 and rounds to
@@ -125,7 +119,7 @@ namespace ObvoVik
                     positiv = !positiv;
                 }
 
-                berechnung = Convert.ToInt32(pi * 4);
+                berechnung = pi * 4;
 
                 lock (thisLock)
                 {
@@ -143,16 +137,14 @@ namespace ObvoVik
             // Same integer workload as DC015, with the upper bound 602250 * (1 + i).
             for (int i = 0; i < 1000; i++)
             {
-                int pi = Convert.ToInt32(1);
+                int pi = 1;
                 bool positiv = true;
 
-                int start = 602250 * (1 + i);
+                int end = 602250 * (1 + i);
 
-                int end = start;
                 int berechnung = 0;
-                int liste = end;
 
-                for (int zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < liste; zwischenlösung += 2)
+                for (int zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < end; zwischenlösung += 2)
                 {
                     if (positiv)
                         pi -= Convert.ToInt32(1.0 / zwischenlösung);
@@ -162,7 +154,7 @@ namespace ObvoVik
                     positiv = !positiv;
                 }
 
-                berechnung = Convert.ToInt32(pi * 4);
+                berechnung = pi * 4;
 
                 lock (thisLock)
                 {
@@ -181,18 +173,16 @@ namespace ObvoVik
             // afterwards. The largest, 602,500,000, still fits in int.
             for (int i = 0; i < 1000; i++)
             {
-                long pi = Convert.ToInt64(1);
+                long pi = 1;
                 bool positiv = true;
 
-                long start = 602500 * (1 + i);
+                long end = 602500 * (1 + i);
 
-                long end = start;
                 long berechnung = 0;
-                long liste = end;
 
                 // Convert.ToInt64 rounds the quotient the same way as the int version, so every
                 // term from 3 upward adds 0.
-                for (long zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < liste; zwischenlösung += 2)
+                for (long zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < end; zwischenlösung += 2)
                 {
                     if (positiv)
                         pi -= Convert.ToInt64(1.0 / zwischenlösung);
@@ -202,7 +192,7 @@ namespace ObvoVik
                     positiv = !positiv;
                 }
 
-                berechnung = Convert.ToInt64(pi * 4);
+                berechnung = pi * 4;
 
                 lock (thisLock)
                 {
@@ -220,16 +210,14 @@ namespace ObvoVik
             // Same long workload as DC017, with the upper bound 602250 * (1 + i).
             for (int i = 0; i < 1000; i++)
             {
-                long pi = Convert.ToInt64(1);
+                long pi = 1;
                 bool positiv = true;
 
-                long start = 602250 * (1 + i);
+                long end = 602250 * (1 + i);
 
-                long end = start;
                 long berechnung = 0;
-                long liste = end;
 
-                for (long zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < liste; zwischenlösung += 2)
+                for (long zwischenlösung = (i == 0) ? 3 : 600000 * i; zwischenlösung < end; zwischenlösung += 2)
                 {
                     if (positiv)
                         pi -= Convert.ToInt64(1.0 / zwischenlösung);
@@ -239,7 +227,7 @@ namespace ObvoVik
                     positiv = !positiv;
                 }
 
-                berechnung = Convert.ToInt64(pi * 4);
+                berechnung = pi * 4;
 
                 lock (thisLock)
                 {
@@ -258,20 +246,17 @@ namespace ObvoVik
             // 349 = 121,801, fits in Int32.
             for (int i = 0; i < 1000; i++)
             {
-                Int32 size = (350);
-                Int32 sizeX = size;
-                Int32 sizeY = size;
-                Int32 endSize = size;
+                Int32 size = 350;
                 // A new brush is created every round and is disposed whenever a sine value is
                 // positive.
                 SolidBrush myBrush = new SolidBrush(Color.Silver);
-                for (int x = 0; x < sizeX; x++)
+                for (int x = 0; x < size; x++)
                 {
-                    for (int y = 0; y < endSize; y++)
+                    for (int y = 0; y < size; y++)
                     {
                         // With int operands, x * y / 30 is integer division before the conversion
                         // to double. For example, x = 7, y = 5 gives 35 / 30 = 1, so Sin(1).
-                        if (Math.Sin(x * y / (30)) > 0)
+                        if (Math.Sin(x * y / 30) > 0)
                         {
                             myBrush.Dispose();
                         }
@@ -297,16 +282,13 @@ namespace ObvoVik
             // about Sin(1.1667).
             for (int i = 0; i < 1000; i++)
             {
-                Double size = (350);
-                Double sizeX = size;
-                Double sizeY = size;
-                Double endSize = size;
+                Double size = 350;
                 SolidBrush myBrush = new SolidBrush(Color.Silver);
-                for (Double x = 0; x < sizeX; x++)
+                for (Double x = 0; x < size; x++)
                 {
-                    for (Double y = 0; y < endSize; y++)
+                    for (Double y = 0; y < size; y++)
                     {
-                        if (Math.Sin(x * y / (30)) > 0)
+                        if (Math.Sin(x * y / 30) > 0)
                         {
                             myBrush.Dispose();
                         }
@@ -329,16 +311,13 @@ namespace ObvoVik
             // 370 * 370 = 136,900 sine calls per round, about 12% more than the 350 grids.
             for (int i = 0; i < 1000; i++)
             {
-                long size = (370);
-                long sizeX = size;
-                long sizeY = size;
-                long endSize = size;
+                long size = 370;
                 SolidBrush myBrush = new SolidBrush(Color.Silver);
-                for (long x = 0; x < sizeX; x++)
+                for (long x = 0; x < size; x++)
                 {
-                    for (long y = 0; y < endSize; y++)
+                    for (long y = 0; y < size; y++)
                     {
-                        if (Math.Sin(x * y / (30)) > 0)
+                        if (Math.Sin(x * y / 30) > 0)
                         {
                             myBrush.Dispose();
                         }
@@ -362,16 +341,13 @@ namespace ObvoVik
             // Math.Sin.
             for (int i = 0; i < 1000; i++)
             {
-                float size = (350);
-                float sizeX = size;
-                float sizeY = size;
-                float endSize = size;
+                float size = 350;
                 SolidBrush myBrush = new SolidBrush(Color.Silver);
-                for (float x = 0; x < sizeX; x++)
+                for (float x = 0; x < size; x++)
                 {
-                    for (float y = 0; y < endSize; y++)
+                    for (float y = 0; y < size; y++)
                     {
-                        if (Math.Sin(x * y / (30)) > 0)
+                        if (Math.Sin(x * y / 30) > 0)
                         {
                             myBrush.Dispose();
                         }
@@ -396,15 +372,12 @@ namespace ObvoVik
             for (int i = 0; i < 1000; i++)
             {
                 decimal size = 350;
-                decimal sizeX = size;
-                decimal sizeY = size;
-                decimal endSize = size;
                 SolidBrush myBrush = new SolidBrush(Color.Silver);
-                for (long x = 0; x < sizeX; x++)
+                for (long x = 0; x < size; x++)
                 {
-                    for (long y = 0; y < endSize; y++)
+                    for (long y = 0; y < size; y++)
                     {
-                        if (Math.Sin(x * y / (30)) > 0)
+                        if (Math.Sin(x * y / 30) > 0)
                         {
                             myBrush.Dispose();
                         }
@@ -427,16 +400,13 @@ namespace ObvoVik
             // 340 * 340 = 115,600 sine calls per round.
             for (int i = 0; i < 1000; i++)
             {
-                long size = (340);
-                long sizeX = size;
-                long sizeY = size;
-                long endSize = size;
+                long size = 340;
                 SolidBrush myBrush = new SolidBrush(Color.Silver);
-                for (long x = 0; x < sizeX; x++)
+                for (long x = 0; x < size; x++)
                 {
-                    for (long y = 0; y < endSize; y++)
+                    for (long y = 0; y < size; y++)
                     {
-                        if (Math.Sin(x * y / (30)) > 0)
+                        if (Math.Sin(x * y / 30) > 0)
                         {
                             myBrush.Dispose();
                         }

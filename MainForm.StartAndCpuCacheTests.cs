@@ -302,8 +302,7 @@ namespace ObvoVik
       //DC007 ist die Cache Formel mit 32Bit-Integer (Test Hardware: Cpu x86)
       for (int i = 0; i < 1000; i++)
       {
-        int CD = 65;
-        int zahl = Convert.ToInt32(CD);
+        int zahl = 65;
 
         // All six matrices are allocated anew on every outer pass, so allocation and zero-fill are
         // part of the measured work. At 65x65 doubles each matrix is 4225*8 = 33800 bytes, about
@@ -373,10 +372,9 @@ namespace ObvoVik
     {
       for (int i = 0; i < 1000; i++)
       {
-        long CD = 65;
-        // Convert.ToInt64 on a long returns the same value. C# accepts long indices for arrays, so
-        // the long-indexed loops address the same elements as the int versions.
-        long zahl = Convert.ToInt64(CD);
+        // C# accepts long indices for arrays, so the long-indexed loops address the same elements
+        // as the int versions.
+        long zahl = 65;
 
         double[,] A = new double[zahl, zahl];
         double[,] B = new double[zahl, zahl];
@@ -435,8 +433,7 @@ namespace ObvoVik
       {
         // 70x70 doubles is 4900*8 = 39200 bytes per matrix, 235200 bytes for six, and 343000 inner
         // steps per product pass.
-        int CD = 70;
-        int zahl = Convert.ToInt32(CD);
+        int zahl = 70;
 
         double[,] A = new double[zahl, zahl];
         double[,] B = new double[zahl, zahl];
@@ -493,8 +490,7 @@ namespace ObvoVik
     {
       for (int i = 0; i < 1000; i++)
       {
-        long CD = 70;
-        long zahl = Convert.ToInt64(CD);
+        long zahl = 70;
 
         double[,] A = new double[zahl, zahl];
         double[,] B = new double[zahl, zahl];
@@ -553,8 +549,7 @@ namespace ObvoVik
       {
         // 75x75 doubles is 5625*8 = 45000 bytes per matrix, 270000 bytes for six, and 421875 inner
         // steps per product pass.
-        int CD = 75;
-        int zahl = Convert.ToInt32(CD);
+        int zahl = 75;
 
         double[,] A = new double[zahl, zahl];
         double[,] B = new double[zahl, zahl];
@@ -611,8 +606,7 @@ namespace ObvoVik
     {
       for (int i = 0; i < 1000; i++)
       {
-        long CD = 75;
-        long zahl = Convert.ToInt64(CD);
+        long zahl = 75;
 
         double[,] A = new double[zahl, zahl];
         double[,] B = new double[zahl, zahl];
