@@ -2,7 +2,6 @@ using System;
 using System.Management;
 using System.Threading;
 using System.Windows.Forms;
-using W = System.Windows;
 
 namespace ObvoVik
 {

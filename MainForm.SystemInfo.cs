@@ -4,7 +4,6 @@ using System.Drawing.Imaging;
 using System.Management;
 using System.Timers;
 using System.Windows.Forms;
-using ObvoVik;
 
 namespace ObvoVik
 {
